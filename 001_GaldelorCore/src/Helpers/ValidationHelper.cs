@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace Galdelor.Core.Helpers
+{
+    /// <summary>
+    /// Helpers for the " *" marker that labels required fields.
+    /// </summary>
+    public static class ValidationHelper
+    {
+        public static string AddStar(string text)
+        {
+            var str = text;
+            if (!string.IsNullOrEmpty(str))
+            {
+                // Any trailing '*' counts as already marked, so "Name*" stays as it is while
+                // "Name" becomes "Name *".
+                if (str[str.Length - 1] != '*')
+                {
+                    str = str + " *";
+                }
+            }
+            return str;
+        }
+
+        public static string RemoveStar(string text)
+        {
+
+            // Only the exact " *" suffix is removed, so "Name*" is returned unchanged; a null text
+            // throws here.
+            if (text.EndsWith(" *"))
+            {
+                return text.Remove(text.Length - 2);
+            }
+            else
+            {
+                return text;
+            }
+        }
+    }
+}

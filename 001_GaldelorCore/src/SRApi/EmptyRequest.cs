@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Galdelor.Core.SRApi
+{
+    [GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [DebuggerStepThroughAttribute()]
+    [XmlTypeAttribute(Namespace="http://garbeto.com/")]
+    public class EmptyRequest : SRRequestBase
+    {
+    }
+}

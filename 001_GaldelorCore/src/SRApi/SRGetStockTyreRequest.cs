@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+
+namespace Galdelor.Core.SRApi
+{
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fleetservice.example/")]
+    public class SRGetStockTyreRequest : SRRequestBase {
+        
+        private System.Guid tyreIdField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public System.Guid TyreId {
+            get {
+                return this.tyreIdField;
+            }
+            set {
+                this.tyreIdField = value;
+                this.RaisePropertyChanged("TyreId");
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

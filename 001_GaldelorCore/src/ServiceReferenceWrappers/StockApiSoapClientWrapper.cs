@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Galdelor.Core.StockApi;
+
+namespace Galdelor.Core.ServiceReferenceWrappers
+{
+    public class StockApiSoapClientWrapper : StockApiSoapClient
+    {
+        public StockApiSoap InnerChannel => Channel;
+
+        public StockApiSoapClientWrapper(string connectionString)
+            : base(new BasicHttpBinding(), new EndpointAddress(connectionString))
+        {
+        }
+    }
+}

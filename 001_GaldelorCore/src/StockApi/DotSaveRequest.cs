@@ -1,0 +1,39 @@
+namespace Galdelor.Core.StockApi
+{
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fleetstock.example/")]
+    public class DotSaveRequest : RequestBase {
+        
+        private System.Guid tyreIdField;
+        
+        private string dotCodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public System.Guid TyreId {
+            get {
+                return this.tyreIdField;
+            }
+            set {
+                this.tyreIdField = value;
+                this.RaisePropertyChanged("TyreId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string DotCode {
+            get {
+                return this.dotCodeField;
+            }
+            set {
+                this.dotCodeField = value;
+                this.RaisePropertyChanged("DotCode");
+            }
+        }
+    }
+}

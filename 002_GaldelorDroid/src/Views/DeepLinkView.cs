@@ -1,0 +1,35 @@
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Galdelor.Core.ViewModels;
+using Galdelor.Droid.Views.ViewsBase;
+
+namespace Galdelor.Droid.Views
+{
+    [Activity(ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = SoftInput.StateAlwaysHidden, LaunchMode = LaunchMode.SingleTask, Theme = "@style/SplashTheme")]
+    [IntentFilter(new[] { "android.intent.action.VIEW" }, DataSchemes = new[] { "https" }, DataHosts = new[] { "alsaza.online" }, DataPathPrefix = "/app", Categories = new[] { "android.intent.category.DEFAULT", "android.intent.category.BROWSABLE" })]
+    [IntentFilter(new[] { "android.intent.action.VIEW" }, DataSchemes = new[] { "alsaza" }, DataPathPrefix = "/app", Categories = new[] { "android.intent.category.DEFAULT", "android.intent.category.BROWSABLE" })]
+    public class DeepLinkView : ViewBase
+    {
+        protected override int GetContainerLayoutId() => Resource.Layout.container;
+
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(intent.Data.ToString());
+        }
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.DeepLinkView);
+            SupportActionBar?.SetDisplayShowTitleEnabled(false);
+
+            var uriIntent = Intent?.Data?.ToString();
+            ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(uriIntent);
+        }
+    }
+}
