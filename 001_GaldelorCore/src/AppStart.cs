@@ -1,7 +1,7 @@
 namespace Galdelor.Core
 {
     using Galdelor.Core.Common;
-    using Galdelor.Core.Helpers.Log;
+    using static Galdelor.Core.Helpers.Log;
     using Galdelor.Core.Services.UI;
     using Galdelor.Core.ViewModels;
     using MvvmCross.Core.ViewModels;

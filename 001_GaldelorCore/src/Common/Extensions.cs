@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
+using XmlSerializer = System.Xml.Serialization.XmlSerializer;
 using Galdelor.Core.Helpers;
 using Galdelor.Core.Services.System;
 

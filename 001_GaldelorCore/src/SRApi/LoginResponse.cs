@@ -9,7 +9,7 @@ namespace Galdelor.Core.SRApi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.example/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class LoginResponse : Galdelor.Core.SRApi.SRResponseBase {
+    public partial class LoginResponse : Galdelor.Core.SRApi.SRResponseBase {
         
         private System.Guid userIdField;
         

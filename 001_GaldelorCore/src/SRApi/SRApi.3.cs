@@ -72,7 +72,7 @@ namespace Galdelor.Core.SRApi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://servicerequests.example/")]
-    public class SRAutoApproveResponse : SRResponseOperationBase {
+    public partial class SRAutoApproveResponse : SRResponseOperationBase {
         
         private VehicleDefect[] assignedDefectsField;
 

@@ -2,9 +2,7 @@ using System;
 
 namespace Galdelor.Core.SRApi
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://meltania.net/SmartRoute", IsNullable = false)]
     public partial class LoginResponse
@@ -1066,11 +1064,8 @@ namespace Galdelor.Core.SRApi
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://meltania.net/SmartRoute")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://meltania.net/SmartRoute", IsNullable = false)]
     public partial class SRAutoApproveResponse
     {

@@ -6,7 +6,8 @@ using Galdelor.Core.Common;
 using Galdelor.Core.Model;
 using Galdelor.Core.SRApi;
 using MvvmCross.Localization;
-using ServiceSRApi = Galdelor.Core.SRApi.SRApiSoap;
+using ServiceSRApi = Galdelor.Core.SRApi.ServiceRequestApiSoap;
+using User = Galdelor.Core.Model.User;
 
 namespace Galdelor.Core.ServiceReferenceWrappers
 {

@@ -391,7 +391,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class StaticDataResponse : ResponseBase
+    public partial class StaticDataResponse : ResponseBase
     {
         private TyrePattern[] patternsField;
 
@@ -488,7 +488,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class TreadDepthMinMax : ResponseBase
+    public partial class TreadDepthMinMax : ResponseBase
     {
         private float minField;
 
@@ -520,7 +520,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class ProductResponse : ResponseBase
+    public partial class ProductResponse : ResponseBase
     {
         private TyreProduct[] itemsField;
 
@@ -539,7 +539,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class SizeResponse : ResponseBase
+    public partial class SizeResponse : ResponseBase
     {
         private TyreSize[] itemsField;
 
@@ -558,7 +558,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class LifeResponse : ResponseBase
+    public partial class LifeResponse : ResponseBase
     {
         private TyreLife[] itemsField;
 
@@ -577,7 +577,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class MakeResponse : ResponseBase
+    public partial class MakeResponse : ResponseBase
     {
         private TyreMake[] itemsField;
 
@@ -596,7 +596,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class PatternResponse : ResponseBase
+    public partial class PatternResponse : ResponseBase
     {
         private TyrePattern[] itemsField;
 
@@ -615,7 +615,7 @@ namespace Galdelor.Core.StockApi
     [GeneratedCode("System.Xml", "4.7.2102.0")]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://garbeto.com/")]
-    public class StockTypeCountResponse : ResponseBase
+    public partial class StockTypeCountResponse : ResponseBase
     {
         private int[][] stockTypeCountField;
 

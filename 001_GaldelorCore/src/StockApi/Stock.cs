@@ -1,9 +1,6 @@
 namespace Galdelor.Core.StockApi {
     using System.Xml.Serialization;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class StockTypeCountRequest {
     
     private System.Guid sessionGuidField;
@@ -51,9 +48,6 @@ public partial class StockTypeCountRequest {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class StockTypeCountResponse {
     
     private int countField;
@@ -79,9 +73,6 @@ public partial class StockTypeCountResponse {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class PatternResponse {
     
     private PatternList patternListField;
@@ -107,9 +98,6 @@ public partial class PatternResponse {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class MakeResponse {
     
     private MakeList makeListField;
@@ -135,9 +123,6 @@ public partial class MakeResponse {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class LifeResponse {
     
     private LifeList lifeListField;
@@ -163,9 +148,6 @@ public partial class LifeResponse {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class SizeResponse {
     
     private SizeList sizeListField;
@@ -191,9 +173,6 @@ public partial class SizeResponse {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class ProductResponse {
     
     private string productSpecificationField;
@@ -247,9 +226,6 @@ public partial class TreadDepthMinMaxRequest {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class TreadDepthMinMax {
     
     private float configurationMinField;
@@ -347,9 +323,6 @@ public partial class StaticDataRequest {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class StaticDataResponse {
     
     private bool theme_ColoursField;
@@ -724,9 +697,6 @@ public partial class MapPin_Colours {
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
 public partial class STGetListRequest {
     
     private System.Guid sessionGuidField;
@@ -809,10 +779,12 @@ public partial class STGetListRequest {
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
-public partial class UserLogoutRequest {
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garbeto.com/")]
+public partial class UserLogoutRequest : RequestBase {
     
     private System.Guid sessionGuidField;
+    
+    private string deviceTokenField;
     
     public System.Guid SessionGuid {
         get {
@@ -822,12 +794,21 @@ public partial class UserLogoutRequest {
             this.sessionGuidField = value;
         }
     }
+    
+    public string DeviceToken {
+        get {
+            return this.deviceTokenField;
+        }
+        set {
+            this.deviceTokenField = value;
+        }
+    }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://stockservice.example/")]
-public partial class EmptyResponse {
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garbeto.com/")]
+public partial class EmptyResponse : ResponseBase {
     
     private ResponseError errorField;
     

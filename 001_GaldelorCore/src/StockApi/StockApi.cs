@@ -42,7 +42,7 @@ namespace Galdelor.Core.StockApi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garbeto.com/")]
-    public class DisassembleSensorRequest : SRRequestBase {
+    public partial class DisassembleSensorRequest : SRRequestBase {
         
         private System.Nullable<System.Guid> tyreIdField;
 
@@ -193,7 +193,7 @@ namespace Galdelor.Core.StockApi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garbeto.com/")]
-    public class STGetListRequest : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class STGetListRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid userIdField;
         
@@ -221,7 +221,7 @@ namespace Galdelor.Core.StockApi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garbeto.com/")]
-    public class StockTypeCountRequest : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class StockTypeCountRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid userIdField;
         

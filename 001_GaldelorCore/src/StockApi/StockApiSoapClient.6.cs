@@ -1,6 +1,4 @@
 namespace Galdelor.Core.StockApi {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class StockApiSoapClient : System.ServiceModel.ClientBase<Galdelor.Core.StockApi.StockApiSoap>, Galdelor.Core.StockApi.StockApiSoap {
         
         private void OnGetADRemovalReasonsCompleted(object state) {

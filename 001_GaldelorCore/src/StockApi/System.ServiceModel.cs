@@ -96,6 +96,8 @@ namespace Galdelor.Core.StockApi {
         InspectionsAndVNA,
         
         WheelStock,
+        
+        Insight,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]

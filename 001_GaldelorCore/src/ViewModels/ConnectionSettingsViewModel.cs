@@ -4,7 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Galdelor.Core.Common;
-using Galdelor.Core.Helpers.Log;
+using static Galdelor.Core.Helpers.Log;
 using Galdelor.Core.Services.Api;
 using Galdelor.Core.Services.System;
 using Galdelor.Core.Services.UI;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Galdelor.Core.Common;
+using HandledEventArgs = Galdelor.Core.Common.HandledEventArgs;
 using Galdelor.Core.Services.Apps;
 using Galdelor.Core.Services.System;
 using Galdelor.Core.Services.UI;

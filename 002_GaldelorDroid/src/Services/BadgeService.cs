@@ -5,7 +5,7 @@ using Android.Content.PM;
 using Android.Widget;
 
 using Galdelor.Core.Helpers;
-using Galdelor.Core.Helpers.Log;
+using static Galdelor.Core.Helpers.Log;
 using Galdelor.Core.Services.UI;
 using MvvmCross.Platform;
 

@@ -1,5 +1,5 @@
 using System;
-using Galdelor.Core.Helpers.Log;
+using static Galdelor.Core.Helpers.Log;
 using Android.App;
 using Android.Content;
 using Android.OS;

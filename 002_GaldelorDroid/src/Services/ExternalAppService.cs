@@ -13,7 +13,7 @@ using Android.Net;
 using Android.OS;
 using Android.Support.V4.Content;
 using Galdelor.Core.Common;
-using Galdelor.Core.Helpers.Log;
+using static Galdelor.Core.Helpers.Log;
 using Galdelor.Core.Model;
 using Galdelor.Core.Services;
 using Galdelor.Core.Services.Api;

@@ -2,7 +2,7 @@ using System;
 using Android.Content;
 using Android.Provider;
 using Android.Views.InputMethods;
-using Galdelor.Core.Helpers.Log;
+using static Galdelor.Core.Helpers.Log;
 using Galdelor.Core.Services.UI;
 using MvvmCross.Platform;
 using MvvmCross.Platform.Droid.Platform;

@@ -2,6 +2,7 @@ using Galdelor.Core.Model;
 using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
+using User = Galdelor.Core.Model.User;
 
 namespace Galdelor.Core.Services.User
 {

@@ -18,7 +18,7 @@ using MvvmCross.Droid.Support.V7.AppCompat;
 using MvvmCross.Platform;
 
 using Galdelor.Core.Common;
-using Galdelor.Core.Helpers.Log;
+using static Galdelor.Core.Helpers.Log;
 using Galdelor.Core.Services;
 using Galdelor.Core.Services.System;
 using Galdelor.Core.Services.UI;

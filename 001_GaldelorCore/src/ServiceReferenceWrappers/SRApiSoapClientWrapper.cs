@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Galdelor.Core.SRApi;
+
+namespace Galdelor.Core.ServiceReferenceWrappers
+{
+    public class SRApiSoapClientWrapper : ServiceRequestApiSoapClient
+    {
+        public ServiceRequestApiSoap InnerChannel => Channel;
+
+        public SRApiSoapClientWrapper(string connectionString)
+            : base(new BasicHttpBinding(), new EndpointAddress(connectionString))
+        {
+        }
+    }
+}
