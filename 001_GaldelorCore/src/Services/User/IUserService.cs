@@ -2,10 +2,11 @@ using Galdelor.Core.Model;
 using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
-using User = Galdelor.Core.Model.User;
 
 namespace Galdelor.Core.Services.User
 {
+    using User = Galdelor.Core.Model.User;
+
     public interface IUserService: INotifyPropertyChanged
     {
         User CurrentUser { get; set; }
