@@ -5,6 +5,7 @@ using HockeyApp.Android.Metrics;
 using Galdelor.Core.Services.System;
 using Galdelor.Droid.Common;
 using MvvmCross.Platform;
+using Android.Support.MultiDex;
 
 namespace Galdelor.Droid
 {

@@ -9,7 +9,7 @@ namespace Galdelor.Droid.Services
 {
     public class AppInfoService : IAppInfoService
     {
-        public ApplicationType AppType => ApplicationType.Insight2Android;
+        public ApplicationType AppType => ApplicationType.Launcher;
 
         public bool IsApplicationInBackground { get; set; }
 

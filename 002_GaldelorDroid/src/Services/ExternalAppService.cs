@@ -27,6 +27,7 @@ using MvvmCross.Platform;
 using Newtonsoft.Json;
 using Polly;
 using File = Java.IO.File;
+using User = Galdelor.Core.Model.User;
 
 namespace Galdelor.Droid.Services
 {
@@ -233,8 +234,8 @@ namespace Galdelor.Droid.Services
                             .Handle<Exception>()
                             .WaitAndRetryAsync(new[]
                             {
-                                TimeSpan.FromSeconds(6),
-                                TimeSpan.FromSeconds(6)
+                                System.TimeSpan.FromSeconds(6),
+                                System.TimeSpan.FromSeconds(6)
                             });
 
                     await retry.ExecuteAsync(download, new Dictionary<string, object>(), ct);

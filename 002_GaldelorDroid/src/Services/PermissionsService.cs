@@ -39,7 +39,7 @@ namespace Galdelor.Droid.Services
         {
             switch (permission)
             {
-                case PermissionKind.Location:
+                case PermissionKind.FineLocation:
                     return Android.Manifest.Permission.AccessFineLocation;
                 case PermissionKind.Camera:
                     return Android.Manifest.Permission.Camera;

@@ -14,6 +14,7 @@ using MvvmCross.Platform;
 using Galdelor.Core.StockApi;
 using System;
 using Galdelor.Core.SRApi;
+using User = Galdelor.Core.Model.User;
 
 namespace Galdelor.Droid.Services
 {

@@ -55,7 +55,7 @@ namespace Galdelor.Droid.Views
                 if (Intent != null && Intent.Action == "alsaza.galdelor.intent.action.EXPRESS_LOGOUT")
                 {
                     Mvx.Resolve<IGaldelorService>().Logout();
-                    avm.ShowViewModel<LoginViewModel>(ViewModelBase.BackStackPolicy.ClearAllBackStack);
+                    avm.ShowViewModel<LoginViewModel>(ViewModelBase.BackStackPolicy.ClearAll);
                     Finish();
                     return;
                 }
@@ -102,7 +102,7 @@ namespace Galdelor.Droid.Views
 
         private void UpdateBusyPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            if (nameof(ViewModelBase.IsBusy) != e.PropertyName)
+            if (nameof(TaskOperation.IsBusy) != e.PropertyName)
             {
                 return;
             }

@@ -40,8 +40,8 @@ namespace Galdelor.Droid.Views.ViewsBase
         where T : class, MvvmCross.Core.ViewModels.IMvxViewModel
     {
         /// <summary>
-        /// Never set in this class, so OnCreateOptionsMenu builds custom items only if a subclass
-        /// sets it to true.
+        /// Set in OnCreate when the view model has menu items; OnCreateOptionsMenu builds custom
+        /// items only then.
         /// </summary>
         private bool _shouldBeMenuCreated;
         private ViewGroup _drawerContainerView;
@@ -78,6 +78,7 @@ namespace Galdelor.Droid.Views.ViewsBase
                 if (viewModelBase != null)
                 {
                     viewModelBase.PropertyChanged += ViewModelPropertyChanged;
+                    _shouldBeMenuCreated = viewModelBase.GetMenuItems()?.Count > 0;
                 }
             }
             catch (Exception e)

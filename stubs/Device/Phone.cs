@@ -1,0 +1,123 @@
+// Stand-in for the phone (no Android here): starts the app as Android does and carries out the user's
+// typed commands on the Android stand-in's device, returning what the screen then shows.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.Runtime;
+
+namespace Galdelor.Stubs.Device
+{
+    public class Phone
+    {
+        public const string Help =
+            "commands: screen | type <id> <text> | tap <id> | select <id> <n> | back | menu [<n>] | choose <n> | open <url> |\n" +
+            "          broadcast <action> [key=value ...] | network on|off | install <apk-file-or-package> [version] |\n" +
+            "          uninstall <package> | wait <seconds> | quit";
+
+        private readonly TimeSpan _settle;
+
+        /// <summary>
+        /// Boots the app on a device whose storage is the data folder; settings, files and installed
+        /// packages stay there between starts.
+        /// </summary>
+        public Phone(string dataFolder, TimeSpan settle)
+        {
+            _settle = settle;
+            Directory.CreateDirectory(dataFolder);
+            Environment.SetEnvironmentVariable("GALDELOR_DEVICE_DATA", dataFolder);
+            DeviceHost.Boot(typeof(Galdelor.Droid.DroidApp).Assembly, AppContext.BaseDirectory, dataFolder);
+            Settle();
+        }
+
+        /// <summary>Carries out one command line and returns the screen, or what the command says.</summary>
+        public string Execute(string line)
+        {
+            var words = (line ?? "").Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length == 0)
+            {
+                return "";
+            }
+            var rest = words.Skip(1).ToArray();
+            try
+            {
+                switch (words[0].ToLowerInvariant())
+                {
+                    case "screen":
+                        break;
+                    case "type":
+                        DeviceHost.Type(rest[0], string.Join(" ", rest.Skip(1)));
+                        break;
+                    case "tap":
+                        DeviceHost.Tap(string.Join(" ", rest));
+                        break;
+                    case "select":
+                        DeviceHost.Select(rest[0], int.Parse(rest[1]));
+                        break;
+                    case "back":
+                        DeviceHost.Back();
+                        break;
+                    case "menu":
+                        if (rest.Length == 0)
+                        {
+                            return string.Join(Environment.NewLine, DeviceHost.Menu().Select((item, i) => $"{i}: {item}"));
+                        }
+                        DeviceHost.PickMenu(int.Parse(rest[0]));
+                        break;
+                    case "choose":
+                        DeviceHost.Choose(int.Parse(rest[0]));
+                        break;
+                    case "open":
+                        DeviceHost.OpenUrl(rest[0]);
+                        break;
+                    case "broadcast":
+                        DeviceHost.Broadcast(rest[0], rest.Skip(1).Select(p => p.Split('=', 2))
+                            .ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : ""));
+                        break;
+                    case "network":
+                        DeviceHost.SetNetwork(rest[0] == "on");
+                        break;
+                    case "install":
+                        Install(rest);
+                        break;
+                    case "uninstall":
+                        DeviceHost.Uninstall(rest[0]);
+                        break;
+                    case "wait":
+                        DeviceHost.PumpUntil(() => false, TimeSpan.FromSeconds(double.Parse(rest[0], System.Globalization.CultureInfo.InvariantCulture)));
+                        break;
+                    default:
+                        return Help;
+                }
+            }
+            catch (IndexOutOfRangeException)
+            {
+                return Help;
+            }
+            catch (InvalidOperationException e)
+            {
+                return e.Message;
+            }
+            Settle();
+            return DeviceHost.Describe();
+        }
+
+        private static void Install(string[] args)
+        {
+            if (File.Exists(args[0]))
+            {
+                var fields = File.ReadAllLines(args[0]).Select(l => l.Split('=', 2)).Where(p => p.Length == 2).ToList();
+                string Field(string key) => fields.FirstOrDefault(p => p[0].Trim() == key)?[1].Trim();
+                DeviceHost.Install(Field("package"), Field("versionName"), int.TryParse(Field("versionCode"), out var code) ? code : 0,
+                    fields.Where(p => p[0].Trim() == "action").Select(p => p[1].Trim()).ToArray());
+                return;
+            }
+            DeviceHost.Install(args[0], args.Length > 1 ? args[1] : "1.0");
+        }
+
+        private void Settle()
+        {
+            DeviceHost.WaitIdle(_settle, TimeSpan.FromSeconds(30));
+        }
+    }
+}
