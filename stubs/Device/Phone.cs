@@ -115,9 +115,16 @@ namespace Galdelor.Stubs.Device
             DeviceHost.Install(args[0], args.Length > 1 ? args[1] : "1.0");
         }
 
+        /// <summary>
+        /// Waits as a user does: until the app has been quiet a moment and no busy indicator shows.
+        /// </summary>
         private void Settle()
         {
             DeviceHost.WaitIdle(_settle, TimeSpan.FromSeconds(30));
+            if (DeviceHost.PumpUntil(() => !DeviceHost.VisibleViews().OfType<Android.Widget.ProgressBar>().Any(p => p.Indeterminate), TimeSpan.FromSeconds(30)))
+            {
+                DeviceHost.WaitIdle(_settle, TimeSpan.FromSeconds(30));
+            }
         }
     }
 }

@@ -116,9 +116,12 @@ namespace Galdelor.Stubs.Server
 
         public static StubServer Create(ServerOptions options) => new StubServer(options);
 
-        public static async Task<StubServer> StartAsync(string dataPath, int port)
+        public static Task<StubServer> StartAsync(string dataPath, int port) =>
+            StartAsync(new ServerOptions { DataPath = dataPath, Port = port });
+
+        public static async Task<StubServer> StartAsync(ServerOptions options)
         {
-            var server = new StubServer(new ServerOptions { DataPath = dataPath, Port = port });
+            var server = new StubServer(options);
             await server._app.StartAsync();
             return server;
         }

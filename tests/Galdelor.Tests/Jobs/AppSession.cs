@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Android.Runtime;
+using Galdelor.Stubs.Device;
+using Galdelor.Stubs.Server;
+using MvvmCross.Droid.Platform;
+using MvvmCross.Platform.Core;
+using MvvmCross.Platform.IoC;
+using Plugin.Settings;
+using Xunit;
+
+namespace Galdelor.Tests.Jobs
+{
+    /// <summary>
+    /// A new phone running the app from its start, against the server stand-in on a free loopback
+    /// port (and, where the machine maps the APK host names, on 80 and 443 too).
+    /// </summary>
+    public sealed class AppSession : IAsyncDisposable
+    {
+        public StubServer Server { get; private set; }
+        public Phone Phone { get; private set; }
+        public string Screen { get; private set; }
+
+        public static async Task<AppSession> StartAsync(string dataFile = "data.json")
+        {
+            var session = new AppSession();
+            var run = Path.Combine(RepoRoot(), "stubs", "Server", ".run");
+            var options = new ServerOptions { DataPath = Path.Combine(AppContext.BaseDirectory, dataFile), Port = StubServer.FreePortPair() };
+            if (File.Exists(Path.Combine(run, "apk-hosts.crt")) && Free(80) && Free(443))
+            {
+                options.HttpPort = 80;
+                options.HttpsPort = 443;
+                options.CertPath = Path.Combine(run, "apk-hosts.crt");
+                options.KeyPath = Path.Combine(run, "apk-hosts.key");
+            }
+            session.Server = await StubServer.StartAsync(options);
+
+            MvxSingleton<MvxAndroidSetupSingleton>.Instance?.Dispose();
+            MvxSimpleIoCContainer.Initialize();
+            var data = Path.Combine(Path.GetTempPath(), "galdelor-tests", Guid.NewGuid().ToString());
+            CrossSettings.FilePath = Path.Combine(data, "shared_prefs", "settings.json");
+            DeviceHost.LogWriter = null;
+            session.Phone = new Phone(data, TimeSpan.FromSeconds(0.3));
+            session.Screen = session.Phone.Execute("screen");
+            return session;
+        }
+
+        /// <summary>Carries out the commands in turn, as a user types them, and keeps the last screen.</summary>
+        public string Do(params string[] commands)
+        {
+            foreach (var command in commands)
+            {
+                Screen = Phone.Execute(command);
+            }
+            return Screen;
+        }
+
+        /// <summary>Connection settings filled with this server's address.</summary>
+        public string ConnectToServer() => Do(
+            "type ConnectionSettingsView_EditText_Prefix " + Server.Address,
+            "select ConnectionSettingsView_Spinner_Domain 3",
+            "tap ConnectionSettingsView_Button_Confirm");
+
+        public string LogIn(string user, string password) => Do(
+            "type LoginView_EditText_Login " + user,
+            "type LoginView_EditText_Password " + password,
+            "tap LoginView_Button_Login");
+
+        public async ValueTask DisposeAsync()
+        {
+            await Server.DisposeAsync();
+        }
+
+        private static bool Free(int port)
+        {
+            try
+            {
+                var listener = new TcpListener(IPAddress.Loopback, port);
+                listener.Start();
+                listener.Stop();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        private static string RepoRoot()
+        {
+            var dir = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "Galdelor.sln")))
+            {
+                dir = Path.GetDirectoryName(dir);
+            }
+            return dir;
+        }
+    }
+}
