@@ -23,12 +23,14 @@ namespace Galdelor.Tests.Jobs
         public StubServer Server { get; private set; }
         public Phone Phone { get; private set; }
         public string Screen { get; private set; }
+        private FileStream _apkPortsLock;
 
         public static async Task<AppSession> StartAsync(string dataFile = "data.json")
         {
             var session = new AppSession();
             var run = Path.Combine(RepoRoot(), "stubs", "Server", ".run");
             var options = new ServerOptions { DataPath = Path.Combine(AppContext.BaseDirectory, dataFile), Port = StubServer.FreePortPair() };
+            session._apkPortsLock = LockApkPorts();
             if (File.Exists(Path.Combine(run, "apk-hosts.crt")) && Free(80) && Free(443))
             {
                 options.HttpPort = 80;
@@ -72,6 +74,24 @@ namespace Galdelor.Tests.Jobs
         public async ValueTask DisposeAsync()
         {
             await Server.DisposeAsync();
+            _apkPortsLock.Dispose();
+        }
+
+        /// <summary>One session at a time on this machine serves the APK host names' ports.</summary>
+        private static FileStream LockApkPorts()
+        {
+            var end = DateTime.UtcNow.AddMinutes(10);
+            while (true)
+            {
+                try
+                {
+                    return new FileStream(Path.Combine(Path.GetTempPath(), "galdelor-apk-ports.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                }
+                catch (IOException) when (DateTime.UtcNow < end)
+                {
+                    System.Threading.Thread.Sleep(200);
+                }
+            }
         }
 
         private static bool Free(int port)
@@ -89,9 +109,9 @@ namespace Galdelor.Tests.Jobs
             }
         }
 
-        private static string RepoRoot()
+        private static string RepoRoot([System.Runtime.CompilerServices.CallerFilePath] string source = "")
         {
-            var dir = AppContext.BaseDirectory;
+            var dir = Path.GetDirectoryName(source);
             while (!File.Exists(Path.Combine(dir, "Galdelor.sln")))
             {
                 dir = Path.GetDirectoryName(dir);
