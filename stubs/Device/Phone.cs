@@ -11,9 +11,10 @@ namespace Galdelor.Stubs.Device
     public class Phone
     {
         public const string Help =
-            "commands: screen | type <id> <text> | tap <id> | select <id> <n> | back | menu [<n>] | choose <n> | open <url> |\n" +
-            "          broadcast <action> [key=value ...] | network on|off | install <apk-file-or-package> [version] |\n" +
-            "          uninstall <package> | wait <seconds> | quit";
+            "commands: screen | type <id> <text> | tap <id> [x<n>: n quick taps] | select <id> <n> | back | menu [<n>] | choose <n> | open <url> |\n" +
+            "          broadcast <action> [key=value ...] | network on|off | storage on|off|free <KB> | install <apk-file-or-package> [version] |\n" +
+            "          intent <action> [key=value ...] | uninstall <package> | wait <seconds> | quit\n" +
+            "          (in key=value, a word without key= goes on with the value before it: JSON may hold spaces)";
 
         private readonly TimeSpan _settle;
 
@@ -49,7 +50,11 @@ namespace Galdelor.Stubs.Device
                         DeviceHost.Type(rest[0], string.Join(" ", rest.Skip(1)));
                         break;
                     case "tap":
-                        DeviceHost.Tap(string.Join(" ", rest));
+                        var counted = rest.Length > 1 && System.Text.RegularExpressions.Regex.IsMatch(rest[^1], @"^x\d+$");
+                        for (var i = counted ? int.Parse(rest[^1].Substring(1)) : 1; i > 0; i--)
+                        {
+                            DeviceHost.Tap(string.Join(" ", counted ? rest[..^1] : rest));
+                        }
                         break;
                     case "select":
                         DeviceHost.Select(rest[0], int.Parse(rest[1]));
@@ -71,11 +76,24 @@ namespace Galdelor.Stubs.Device
                         DeviceHost.OpenUrl(rest[0]);
                         break;
                     case "broadcast":
-                        DeviceHost.Broadcast(rest[0], rest.Skip(1).Select(p => p.Split('=', 2))
-                            .ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : ""));
+                        DeviceHost.Broadcast(WithExtras(rest[0], rest.Skip(1)));
+                        break;
+                    case "intent":
+                        try
+                        {
+                            DeviceHost.StartIntent(WithExtras(rest[0], rest.Skip(1)));
+                        }
+                        catch (Android.Content.ActivityNotFoundException e)
+                        {
+                            return e.Message;
+                        }
                         break;
                     case "network":
                         DeviceHost.SetNetwork(rest[0] == "on");
+                        break;
+                    case "storage":
+                        DeviceHost.ExternalStorageMounted = rest[0] != "off";
+                        DeviceHost.ExternalFreeBytes = rest[0] == "free" ? long.Parse(rest[1]) * 1024 : (long?)null;
                         break;
                     case "install":
                         Install(rest);
@@ -100,6 +118,35 @@ namespace Galdelor.Stubs.Device
             }
             Settle();
             return DeviceHost.Describe();
+        }
+
+        /// <summary>An intent with key=value extras (whole numbers as ints).</summary>
+        private static Android.Content.Intent WithExtras(string action, IEnumerable<string> words)
+        {
+            var extras = new List<string[]>();
+            foreach (var word in words)
+            {
+                if (extras.Count > 0 && !System.Text.RegularExpressions.Regex.IsMatch(word, @"^[\w.]+="))
+                {
+                    extras[^1][1] += " " + word;
+                    continue;
+                }
+                var pair = word.Split('=', 2);
+                extras.Add(new[] { pair[0], pair.Length > 1 ? pair[1] : "" });
+            }
+            var intent = new Android.Content.Intent(action);
+            foreach (var extra in extras)
+            {
+                if (int.TryParse(extra[1], out var number))
+                {
+                    intent.PutExtra(extra[0], number);
+                }
+                else
+                {
+                    intent.PutExtra(extra[0], extra[1]);
+                }
+            }
+            return intent;
         }
 
         private static void Install(string[] args)

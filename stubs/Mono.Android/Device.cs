@@ -173,6 +173,8 @@ namespace Android.Runtime
         // Device state
         internal static bool NetworkOn = true;
         internal static bool ExternalStorageMounted = true;
+        // Free bytes on the external storage; null: this machine's disk.
+        internal static long? ExternalFreeBytes;
         internal static bool KeyboardShown;
         internal static HashSet<string> Permissions = new HashSet<string>();
         internal static string AndroidId;
@@ -316,6 +318,9 @@ namespace Android.Runtime
             {
             }
             KeyboardShown = false;
+            NetworkOn = true;
+            ExternalStorageMounted = true;
+            ExternalFreeBytes = null;
             App = null;
             LayoutInflater.ClearTypeCache();
         }

@@ -434,6 +434,13 @@ namespace Android.Runtime
             set => Os.ExternalStorageMounted = value;
         }
 
+        /// <summary>Free bytes the external storage reports (StatFs); null: this machine's disk.</summary>
+        public static long? ExternalFreeBytes
+        {
+            get => Os.ExternalFreeBytes;
+            set => Os.ExternalFreeBytes = value;
+        }
+
         /// <summary>The permissions granted to the app (at boot: those its manifest asks for).</summary>
         public static ISet<string> Permissions => Os.Permissions;
 

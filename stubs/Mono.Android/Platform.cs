@@ -842,7 +842,7 @@ namespace Android.OS
         public static string ExternalStorageState => Os.ExternalStorageMounted ? MediaMounted : MediaUnmounted;
     }
 
-    /// <summary>File system statistics of the disk holding a path (this machine's disk).</summary>
+    /// <summary>File system statistics of the disk holding a path (this machine's disk; the free space the device is set to, if any).</summary>
     public class StatFs : Java.Lang.Object
     {
         private const long BlockSize = 4096;
@@ -859,11 +859,11 @@ namespace Android.OS
 
         public long BlockSizeLong => BlockSize;
 
-        public long AvailableBlocksLong => _drive.AvailableFreeSpace / BlockSize;
+        public long AvailableBlocksLong => AvailableBytes / BlockSize;
 
         public long BlockCountLong => _drive.TotalSize / BlockSize;
 
-        public long AvailableBytes => _drive.AvailableFreeSpace;
+        public long AvailableBytes => Os.ExternalFreeBytes ?? _drive.AvailableFreeSpace;
     }
 
     public interface IBinder : IJavaObject

@@ -31,11 +31,24 @@ namespace Galdelor.Stubs.Server
         public string VersionName { get; set; }
         public int VersionCode { get; set; }
 
+        // The implicit intent actions the app answers (a companion answers the launcher's launch action).
+        public List<string> Actions { get; set; } = new List<string> { "alsaza.insight2.intent.action.LAUNCH_FROM_GALDELOR" };
+        // The file's size in KB, as a real APK's (0: just the lines the device reads).
+        public int FileSizeKb { get; set; }
+
         public string FileName => $"{Code}-{VersionName}.apk";
 
-        // The APK stand-in: the lines the device reads when it installs the file.
-        public byte[] Content => Encoding.UTF8.GetBytes(
-            $"package={PackageName}\nversionName={VersionName}\nversionCode={VersionCode}\n");
+        // The APK stand-in: the lines the device reads when it installs the file, padded with a comment to FileSizeKb.
+        public byte[] Content
+        {
+            get
+            {
+                var text = $"package={PackageName}\nversionName={VersionName}\nversionCode={VersionCode}\n"
+                    + string.Concat((Actions ?? new List<string>()).Select(a => $"action={a}\n"));
+                var pad = FileSizeKb * 1024 - text.Length - 2;
+                return Encoding.UTF8.GetBytes(pad > 0 ? text + "#" + new string('.', pad) + "\n" : text);
+            }
+        }
 
         public string Md5Base64 => Convert.ToBase64String(MD5.HashData(Content));
     }
@@ -47,6 +60,7 @@ namespace Galdelor.Stubs.Server
             Code = "Galdelor";
             PackageName = "com.alsaza.galdelor";
             Channel = "";
+            Actions = new List<string>();
         }
 
         // Where the update screen sends the user; by default the launcher's own stand-in APK.

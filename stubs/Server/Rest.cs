@@ -175,6 +175,8 @@ namespace Galdelor.Stubs.Server
             });
         }
 
+        private const int ApkPiece = 256 * 1024;
+
         public static bool IsApkHost(HttpContext ctx) =>
             ApkHosts.Contains(ctx.Request.Host.Host, StringComparer.OrdinalIgnoreCase);
 
@@ -213,13 +215,24 @@ namespace Galdelor.Stubs.Server
                 || string.Equals(path, Join(a.Channel, null, a.FileName), StringComparison.OrdinalIgnoreCase));
             if (file == null)
             {
+                store.Record("apk-missing", null, path);
                 response.StatusCode = 404;
                 return;
             }
             var bytes = file.Content;
+            store.Record("apk", null, path);
             response.ContentType = "application/vnd.android.package-archive";
             response.ContentLength = bytes.Length;
-            await response.Body.WriteAsync(bytes);
+            // As over a phone's connection: 256 KB pieces 0.6 s apart, so a download's progress can be seen and cancelled.
+            for (var at = 0; at < bytes.Length; at += ApkPiece)
+            {
+                if (at > 0)
+                {
+                    await Task.Delay(600, ctx.RequestAborted);
+                }
+                await response.Body.WriteAsync(bytes.AsMemory(at, Math.Min(ApkPiece, bytes.Length - at)), ctx.RequestAborted);
+                await response.Body.FlushAsync(ctx.RequestAborted);
+            }
         }
 
         private static string Join(params string[] parts) => string.Join("/", parts.Where(p => !string.IsNullOrEmpty(p)));

@@ -86,6 +86,7 @@ namespace Galdelor.Core.ViewModels
             CheckForUpdateOperation = new TaskOperation(async ct =>
             {
                 InternetAvailable = true;
+                NoCompatibleVersionAvailable = false;
                 // Reset here so an update dialog from an earlier run does not block launching.
                 _updateDialogIsShowing = false;
 

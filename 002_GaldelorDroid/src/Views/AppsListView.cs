@@ -55,6 +55,8 @@ namespace Galdelor.Droid.Views
                 if (Intent != null && Intent.Action == "alsaza.galdelor.intent.action.EXPRESS_LOGOUT")
                 {
                     Mvx.Resolve<IGaldelorService>().Logout();
+                    // This screen is coming to front: the pause of the one before it must not block the navigation.
+                    Mvx.Resolve<Core.Services.Apps.IAppInfoService>().IsApplicationInBackground = false;
                     avm.ShowViewModel<LoginViewModel>(ViewModelBase.BackStackPolicy.ClearAll);
                     Finish();
                     return;

@@ -19,7 +19,14 @@ namespace Galdelor.Droid.Views
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
-            ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(intent.Data.ToString());
+            try
+            {
+                ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(intent.Data.ToString());
+            }
+            catch (System.Exception e)
+            {
+                ((DeepLinkViewModel)ViewModel).Status = e.Message;
+            }
         }
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -29,7 +36,14 @@ namespace Galdelor.Droid.Views
             SupportActionBar?.SetDisplayShowTitleEnabled(false);
 
             var uriIntent = Intent?.Data?.ToString();
-            ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(uriIntent);
+            try
+            {
+                ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(uriIntent);
+            }
+            catch (System.Exception e)
+            {
+                ((DeepLinkViewModel)ViewModel).Status = e.Message;
+            }
         }
     }
 }
