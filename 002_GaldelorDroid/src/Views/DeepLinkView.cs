@@ -19,14 +19,7 @@ namespace Galdelor.Droid.Views
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
-            try
-            {
-                ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(intent.Data.ToString());
-            }
-            catch (System.Exception e)
-            {
-                ((DeepLinkViewModel)ViewModel).Status = e.Message;
-            }
+            ProcessIncomingUrl(intent.Data.ToString());
         }
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -36,9 +29,17 @@ namespace Galdelor.Droid.Views
             SupportActionBar?.SetDisplayShowTitleEnabled(false);
 
             var uriIntent = Intent?.Data?.ToString();
+            ProcessIncomingUrl(uriIntent);
+        }
+
+        /// <summary>
+        /// A link the view model refuses shows its error as the screen's status instead of ending the app.
+        /// </summary>
+        private void ProcessIncomingUrl(string url)
+        {
             try
             {
-                ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(uriIntent);
+                ((DeepLinkViewModel)ViewModel).ProcessIncomingUrl(url);
             }
             catch (System.Exception e)
             {
