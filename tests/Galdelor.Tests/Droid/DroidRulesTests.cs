@@ -26,7 +26,7 @@ namespace Galdelor.Tests.Droid
         [Fact]
         public async Task CheckExpressApps_TakesTheEntryOfTheCodeAndFolder_VersionFromTheFileName()
         {
-            await using var app = await AppSession.StartAsync(Data(d => d["apps"] = JsonNode.Parse(@"[
+            await using var app = await AppSession.StartAsync(AppSession.DataFile(d => d["apps"] = JsonNode.Parse(@"[
                 { ""code"": ""INSIGHT2"", ""packageName"": ""insight2.Insight2"", ""channel"": ""rules"", ""directory"": ""5.0"", ""versionName"": ""5.0-beta.31234"" },
                 { ""code"": ""insight2"", ""packageName"": ""insight2.Insight2"", ""channel"": ""rules"", ""directory"": ""4.0"", ""versionName"": ""4.0.30001"" }]")));
             var apps = Mvx.Resolve<IExternalAppsService>();
@@ -160,16 +160,6 @@ namespace Galdelor.Tests.Droid
             Task<T> task = null;
             Assert.True(DeviceHost.PumpUntil(() => (task ??= work()).IsCompleted, TimeSpan.FromSeconds(20)));
             return task.GetAwaiter().GetResult();
-        }
-
-        private static string Data(Action<JsonNode> change)
-        {
-            var path = Path.Combine(Path.GetTempPath(), "galdelor-tests", Guid.NewGuid() + ".json");
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            var node = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json")));
-            change(node);
-            File.WriteAllText(path, node.ToJsonString());
-            return path;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Android.Runtime;
 using Galdelor.Stubs.Device;
@@ -40,8 +41,7 @@ namespace Galdelor.Tests.Jobs
             }
             session.Server = await StubServer.StartAsync(options);
 
-            MvxSingleton<MvxAndroidSetupSingleton>.Instance?.Dispose();
-            MvxSimpleIoCContainer.Initialize();
+            PowerOff();
             var data = Path.Combine(Path.GetTempPath(), "galdelor-tests", Guid.NewGuid().ToString());
             CrossSettings.FilePath = Path.Combine(data, "shared_prefs", "settings.json");
             DeviceHost.LogWriter = null;
@@ -60,6 +60,16 @@ namespace Galdelor.Tests.Jobs
             return Screen;
         }
 
+        /// <summary>The user waits for what the app is working towards, then reads the screen.</summary>
+        public string WaitFor(Func<bool> condition)
+        {
+            if (!DeviceHost.PumpUntil(condition, TimeSpan.FromSeconds(20)))
+            {
+                Assert.Fail("Timed out; screen:\n" + Do("screen"));
+            }
+            return Do("screen");
+        }
+
         /// <summary>Connection settings filled with this server's address.</summary>
         public string ConnectToServer() => Do(
             "type ConnectionSettingsView_EditText_Prefix " + Server.Address,
@@ -75,6 +85,32 @@ namespace Galdelor.Tests.Jobs
         {
             await Server.DisposeAsync();
             _apkPortsLock.Dispose();
+        }
+
+        /// <summary>Ends the app and its MvvmCross setup, so a phone can boot it again in this process.</summary>
+        public static void PowerOff()
+        {
+            MvxSingleton<MvxAndroidSetupSingleton>.Instance?.Dispose();
+            MvxSimpleIoCContainer.Initialize();
+        }
+
+        /// <summary>A copy of the server's data file, changed.</summary>
+        public static string DataFile(Action<JsonNode> change)
+        {
+            var path = Path.Combine(Path.GetTempPath(), "galdelor-tests", Guid.NewGuid() + ".json");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.Copy(Path.Combine(AppContext.BaseDirectory, "data.json"), path);
+            RewriteData(path, change);
+            return path;
+        }
+
+        /// <summary>Changes a data file the running server reads.</summary>
+        public static void RewriteData(string path, Action<JsonNode> change)
+        {
+            var node = JsonNode.Parse(File.ReadAllText(path));
+            change(node);
+            File.WriteAllText(path, node.ToJsonString());
+            File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
         }
 
         /// <summary>One session at a time on this machine serves the APK host names' ports.</summary>

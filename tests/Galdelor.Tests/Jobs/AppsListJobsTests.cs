@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Android.Runtime;
 using Newtonsoft.Json.Linq;
@@ -56,7 +55,7 @@ namespace Galdelor.Tests.Jobs
         [Fact]
         public async Task Check_ANewerLauncherShowsItsUpdateScreenAndLaunchesNothing()
         {
-            await using var app = await AppSession.StartAsync(Data(d => d["launcher"]["versionName"] = "9.0.0"));
+            await using var app = await AppSession.StartAsync(AppSession.DataFile(d => d["launcher"]["versionName"] = "9.0.0"));
             app.ConnectToServer();
             app.Do("install " + Incenter + " 3.2.30720");
             app.LogIn("fitter", "fitter123");
@@ -68,13 +67,13 @@ namespace Galdelor.Tests.Jobs
         [Fact]
         public async Task Download_ShowsProgress_CancelStops_ACachedFileIsNotFetchedAgain()
         {
-            await using var app = await AppSession.StartAsync(Data(d => d["apps"][0]["fileSizeKb"] = 1024));
+            await using var app = await AppSession.StartAsync(AppSession.DataFile(d => d["apps"][0]["fileSizeKb"] = 1024));
             app.ConnectToServer();
             app.LogIn("fitter", "fitter123");
             Checked(app);
 
             app.Do("tap AppsListView_Button_Download");
-            WaitFor(app, () => ViewText("AppsListView_TextView_KbReceived") is string kb && kb.Length > 0 && kb != "0");
+            app.WaitFor(() => ViewText("AppsListView_TextView_KbReceived") is string kb && kb.Length > 0 && kb != "0");
             Assert.Matches("AppsListView_TextView_DownloadPercent  \"[1-9][0-9]?\"", app.Screen);
             Assert.Matches("AppsListView_TextView_KbReceived  \"[1-9][0-9]*\"", app.Screen);
             Assert.Contains("AppsListView_TextView_KbTotal  \"1024\"", app.Screen);
@@ -84,7 +83,7 @@ namespace Galdelor.Tests.Jobs
             Assert.Contains("AppsListView_Button_Download", app.Screen);
 
             app.Do("tap AppsListView_Button_Download");
-            WaitFor(app, () => Shown("AppsListView_Button_Install"));
+            app.WaitFor(() => Shown("AppsListView_Button_Install"));
             Assert.Equal(2, ApkFetches(app));
 
             app.Do("back");
@@ -113,18 +112,18 @@ namespace Galdelor.Tests.Jobs
         [Fact]
         public async Task Download_RetriesAfterAFailedFetch()
         {
-            var data = Data(d => { });
+            var data = AppSession.DataFile(d => { });
             await using var app = await AppSession.StartAsync(data);
             app.ConnectToServer();
             app.LogIn("fitter", "fitter123");
             Checked(app);
 
             // The host loses the file for a moment: the first fetch fails, the retry 6 s later gets it.
-            Rewrite(data, d => d["apps"][0]["directory"] = "gone");
+            AppSession.RewriteData(data, d => d["apps"][0]["directory"] = "gone");
             app.Do("tap AppsListView_Button_Download");
             Assert.True(System.Threading.SpinWait.SpinUntil(() => ApkFetches(app, "apk-missing") == 1, TimeSpan.FromSeconds(5)));
-            Rewrite(data, d => d["apps"][0]["directory"] = "3.2");
-            WaitFor(app, () => Shown("AppsListView_Button_Install"));
+            AppSession.RewriteData(data, d => d["apps"][0]["directory"] = "3.2");
+            app.WaitFor(() => Shown("AppsListView_Button_Install"));
             Assert.Equal(new[] { "apk-missing", "apk" }, app.Server.Store.Events.Select(e => e.Kind).Where(k => k.StartsWith("apk")));
         }
 
@@ -136,14 +135,14 @@ namespace Galdelor.Tests.Jobs
             app.LogIn("fitter", "fitter123");
             Checked(app);
             app.Do("tap AppsListView_Button_Download");
-            WaitFor(app, () => Shown("AppsListView_Button_Install"));
+            app.WaitFor(() => Shown("AppsListView_Button_Install"));
 
             app.Do("tap AppsListView_Button_Install");
             var install = DeviceHost.ExternalIntents.First();
             Assert.Equal("android.intent.action.VIEW", install.Action);
             Assert.Equal("content://com.alsaza.galdelor.provider/apk/insight2.apk", install.Data.ToString());
             Assert.Equal("3.2.30720", DeviceHost.InstalledPackages[Incenter]);
-            WaitFor(app, () => Launches().Any());
+            app.WaitFor(() => Launches().Any());
             Assert.StartsWith("[" + Incenter + " in front]", app.Do("wait 1"));
             Assert.Single(Launches());
         }
@@ -175,7 +174,7 @@ namespace Galdelor.Tests.Jobs
         [Fact]
         public async Task NoCompatibleVersion_InsightFallsBackToIncenter_NoneForIncenterIsShownUntilOneIs()
         {
-            var data = Data(d => d["expressAppVersion"] = "9.9");
+            var data = AppSession.DataFile(d => d["expressAppVersion"] = "9.9");
             await using var app = await AppSession.StartAsync(data);
             app.ConnectToServer();
             app.LogIn("inspector", "insight123");
@@ -185,7 +184,7 @@ namespace Galdelor.Tests.Jobs
             Assert.DoesNotContain("AppsListView_Button_Download", app.Screen);
 
             // The back end moves the user to 3.2: the next check finds INCENTER there.
-            Rewrite(data, d => d["expressAppVersion"] = "3.2");
+            AppSession.RewriteData(data, d => d["expressAppVersion"] = "3.2");
             app.Do("network off", "network on");
             Checked(app);
             Assert.Contains("AppsListView_TextView_ServerVersion  \"3.2.30720\"", app.Screen);
@@ -244,7 +243,7 @@ namespace Galdelor.Tests.Jobs
             Assert.Equal("android.intent.action.UNINSTALL_PACKAGE", uninstall.Action);
             Assert.Equal("package:insight.Insight", uninstall.Data.ToString());
             Assert.False(DeviceHost.InstalledPackages.ContainsKey("insight.Insight"));
-            WaitFor(app, () => Launches().Any());
+            app.WaitFor(() => Launches().Any());
             Assert.Equal(Incenter, Launches().Single().Package);
         }
 
@@ -257,33 +256,6 @@ namespace Galdelor.Tests.Jobs
         private static bool Shown(string id) => DeviceHost.FindView(id) != null;
 
         /// <summary>Waits until the apps list's check has ended (its busy circle is gone), then reads the screen.</summary>
-        private static string Checked(AppSession app) => WaitFor(app, () => !Shown("AppsListView_Frame_Checking"));
-
-        private static string WaitFor(AppSession app, Func<bool> condition)
-        {
-            if (!DeviceHost.PumpUntil(condition, TimeSpan.FromSeconds(20)))
-            {
-                Assert.Fail("Timed out; screen:\n" + app.Do("screen"));
-            }
-            return app.Do("screen");
-        }
-
-        /// <summary>A copy of the server's data file, changed.</summary>
-        private static string Data(Action<JsonNode> change)
-        {
-            var path = Path.Combine(Path.GetTempPath(), "galdelor-tests", Guid.NewGuid() + ".json");
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.Copy(Path.Combine(AppContext.BaseDirectory, "data.json"), path);
-            Rewrite(path, change);
-            return path;
-        }
-
-        private static void Rewrite(string path, Action<JsonNode> change)
-        {
-            var node = JsonNode.Parse(File.ReadAllText(path));
-            change(node);
-            File.WriteAllText(path, node.ToJsonString());
-            File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
-        }
+        private static string Checked(AppSession app) => app.WaitFor(() => !Shown("AppsListView_Frame_Checking"));
     }
 }

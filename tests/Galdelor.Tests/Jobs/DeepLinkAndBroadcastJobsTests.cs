@@ -38,7 +38,7 @@ namespace Galdelor.Tests.Jobs
 
             var statuses = WatchStatus();
             app.Do("open " + SignInLink(authorize));
-            Until(app, () => DeviceHost.ExternalIntents.Last().Action == LaunchAction);
+            app.WaitFor(() => DeviceHost.ExternalIntents.Last().Action == LaunchAction);
 
             Assert.Equal(new[]
             {
@@ -72,13 +72,13 @@ namespace Galdelor.Tests.Jobs
             app.Do($"open {Callback}?salesforceUrl=http://{app.Server.Address}");
             var authorize = DeviceHost.ExternalIntents.Last().Data.ToString();
             app.Do($"open {Callback}?code=not-issued");
-            Until(app, () => DeviceHost.Toasts.Any(t => t.Text.StartsWith("Salesforce service answered")));
+            app.WaitFor(() => DeviceHost.Toasts.Any(t => t.Text.StartsWith("Salesforce service answered")));
             Assert.StartsWith("DeepLinkView", app.Screen);
             Assert.Contains("Toast: Salesforce service answered 400", app.Screen);
 
             // The stand-in's sign-in page signs in the user it is given: one without a back-end account.
             app.Do("open " + SignInLink(authorize + "&login_hint=sf.stranger@example.com"));
-            Until(app, () => DeviceHost.Toasts.Any(t => t.Text.StartsWith("Cannot log in")));
+            app.WaitFor(() => DeviceHost.Toasts.Any(t => t.Text.StartsWith("Cannot log in")));
             Assert.StartsWith("DeepLinkView", app.Screen);
             Assert.Contains("Logging in as sf.stranger@example.com", app.Screen);
             Assert.Contains("Toast: Cannot log in under provided Salesforce user in Garbeto", app.Screen);
@@ -95,7 +95,7 @@ namespace Galdelor.Tests.Jobs
 
             app.Do($"open {Callback}?salesforceUrl=http://{app.Server.Address}");
             app.Do("open " + SignInLink(DeviceHost.ExternalIntents.Last().Data.ToString()));
-            Until(app, () => DeviceHost.TopActivity is AppsListView);
+            app.WaitFor(() => DeviceHost.TopActivity is AppsListView);
 
             Assert.StartsWith("AppsListView", app.Screen);
             Assert.Equal("sf.fitter@example.com", Assert.Single(app.Server.Store.Sessions).Username);
@@ -167,13 +167,6 @@ namespace Galdelor.Tests.Jobs
                 }
             };
             return statuses;
-        }
-
-        /// <summary>The user waits for the screen the app is working towards (logins take longer than the phone's settling).</summary>
-        private static void Until(AppSession app, System.Func<bool> shown)
-        {
-            Assert.True(DeviceHost.PumpUntil(shown, System.TimeSpan.FromSeconds(20)));
-            app.Do("screen");
         }
 
         /// <summary>The link of the sign-in page, as the browser follows it back to the app.</summary>

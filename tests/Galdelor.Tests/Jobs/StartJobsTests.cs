@@ -2,15 +2,11 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Android.Runtime;
 using Galdelor.Core.Helpers;
 using Galdelor.Core.Model.Enum;
 using Galdelor.Stubs.Device;
-using MvvmCross.Droid.Platform;
-using MvvmCross.Platform.Core;
-using MvvmCross.Platform.IoC;
 using Xunit;
 
 namespace Galdelor.Tests.Jobs
@@ -76,7 +72,7 @@ namespace Galdelor.Tests.Jobs
                 Assert.Contains("Toast: Please fill in a valid connection url first.", app.Screen);
             }
 
-            app.Do("type ConnectionSettingsView_EditText_Prefix 127.0.0.1:" + ClosedPort(), "tap ConnectionSettingsView_Button_Confirm");
+            app.Do("type ConnectionSettingsView_EditText_Prefix 127.0.0.1:" + LocalHttp.FreePort(), "tap ConnectionSettingsView_Button_Confirm");
             Assert.StartsWith("ConnectionSettingsView", app.Screen);
             Assert.Contains("\"Could not reach the server\"", app.Screen);
             Assert.StartsWith("ConnectionSettingsView", Restart(app));
@@ -118,10 +114,7 @@ namespace Galdelor.Tests.Jobs
         public async Task LauncherUpdate_NewerLauncherOpensUpdateAvailable()
         {
             // 10.0.0 is newer than the manifest's 2.0.0 only when compared as a version, not as text.
-            var data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json")));
-            data["launcher"]["versionName"] = "10.0.0";
-            File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "data-newer-launcher.json"), data.ToJsonString());
-            await using var app = await AppSession.StartAsync("data-newer-launcher.json");
+            await using var app = await AppSession.StartAsync(AppSession.DataFile(d => d["launcher"]["versionName"] = "10.0.0"));
             app.ConnectToServer();
 
             Assert.StartsWith("UpdateAvailableView", Restart(app));
@@ -234,7 +227,7 @@ namespace Galdelor.Tests.Jobs
         /// <summary>Switches the phone off and on: the app boots again on the same data folder.</summary>
         private static string Restart(AppSession app)
         {
-            PowerOff();
+            AppSession.PowerOff();
             new Phone(DeviceHost.DataFolder, TimeSpan.FromSeconds(0.3));
             return app.Do("screen");
         }
@@ -253,7 +246,7 @@ namespace Galdelor.Tests.Jobs
                 File.Copy(file, copy);
             }
             File.WriteAllText(Path.Combine(resources, "raw", "logo_animation.mp4"), $"duration={milliseconds}\n");
-            PowerOff();
+            AppSession.PowerOff();
             DeviceHost.ResourcesFolder = resources;
             try
             {
@@ -263,21 +256,6 @@ namespace Galdelor.Tests.Jobs
             {
                 DeviceHost.ResourcesFolder = null;
             }
-        }
-
-        private static void PowerOff()
-        {
-            MvxSingleton<MvxAndroidSetupSingleton>.Instance?.Dispose();
-            MvxSimpleIoCContainer.Initialize();
-        }
-
-        private static int ClosedPort()
-        {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         private static async Task<Galdelor.Stubs.Server.StubEvent> EventAsync(AppSession app, string kind)
