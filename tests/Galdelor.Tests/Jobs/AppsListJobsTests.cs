@@ -67,7 +67,7 @@ namespace Galdelor.Tests.Jobs
         [Fact]
         public async Task Download_ShowsProgress_CancelStops_ACachedFileIsNotFetchedAgain()
         {
-            await using var app = await AppSession.StartAsync(AppSession.DataFile(d => d["apps"][0]["fileSizeKb"] = 1024));
+            await using var app = await AppSession.StartAsync(AppSession.DataFile(d => d["apps"][0]["fileSizeKb"] = 4096));
             app.ConnectToServer();
             app.LogIn("fitter", "fitter123");
             Checked(app);
@@ -76,7 +76,7 @@ namespace Galdelor.Tests.Jobs
             app.WaitFor(() => ViewText("AppsListView_TextView_KbReceived") is string kb && kb.Length > 0 && kb != "0");
             Assert.Matches("AppsListView_TextView_DownloadPercent  \"[1-9][0-9]?\"", app.Screen);
             Assert.Matches("AppsListView_TextView_KbReceived  \"[1-9][0-9]*\"", app.Screen);
-            Assert.Contains("AppsListView_TextView_KbTotal  \"1024\"", app.Screen);
+            Assert.Contains("AppsListView_TextView_KbTotal  \"4096\"", app.Screen);
             app.Do("tap AppsListView_Button_CancelDownload");
             Assert.DoesNotContain("AppsListView_Layout_DownloadProgress", app.Screen);
             Assert.DoesNotContain("AppsListView_Button_Install", app.Screen);
