@@ -92,8 +92,8 @@ namespace Galdelor.Stubs.Device
                         DeviceHost.SetNetwork(rest[0] == "on");
                         break;
                     case "storage":
-                        DeviceHost.ExternalStorageMounted = rest[0] != "off";
                         DeviceHost.ExternalFreeBytes = rest[0] == "free" ? long.Parse(rest[1]) * 1024 : (long?)null;
+                        DeviceHost.ExternalStorageMounted = rest[0] != "off";
                         break;
                     case "install":
                         Install(rest);
@@ -112,7 +112,7 @@ namespace Galdelor.Stubs.Device
             {
                 return Help;
             }
-            catch (InvalidOperationException e)
+            catch (Exception e) when (e is InvalidOperationException || e is FormatException || e is OverflowException)
             {
                 return e.Message;
             }

@@ -522,7 +522,7 @@ namespace Android.App
         {
             if (n < 0 || n >= Options.Count)
             {
-                throw new ArgumentOutOfRangeException(nameof(n), "The dialog has " + Options.Count + " options");
+                throw new InvalidOperationException("The dialog has " + Options.Count + " options");
             }
             if (n < Items.Count)
             {

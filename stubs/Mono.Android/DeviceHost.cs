@@ -275,7 +275,7 @@ namespace Android.Runtime
             var spinner = Require(idOrText) as Spinner ?? throw new InvalidOperationException($"'{idOrText}' is not a spinner");
             if (position < 0 || position >= spinner.Count)
             {
-                throw new ArgumentOutOfRangeException(nameof(position), $"The spinner has {spinner.Count} entries");
+                throw new InvalidOperationException($"The spinner has {spinner.Count} entries");
             }
             spinner.SetSelection(position);
         });
@@ -335,7 +335,7 @@ namespace Android.Runtime
             var items = _menu?.Visible ?? throw new InvalidOperationException("No menu is open");
             if (n < 0 || n >= items.Count)
             {
-                throw new ArgumentOutOfRangeException(nameof(n), $"The menu has {items.Count} items");
+                throw new InvalidOperationException($"The menu has {items.Count} items");
             }
             var activity = _menuActivity;
             _menu = null;
