@@ -128,7 +128,9 @@ namespace Galdelor.Core.Common
             // A new run cancels the previous one, so only the latest run updates state.
             if (_cts != null)
             {
-                Cancel();
+                CurrentTask = null;
+                IsBusy = false;
+                _cts.Cancel();
             }
             _cts = new CancellationTokenSource();
             Task localTask = null;
