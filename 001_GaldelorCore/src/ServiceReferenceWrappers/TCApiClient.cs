@@ -62,7 +62,10 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 				else
 				{
 					var indOfDot = connString.IndexOf('.');
-					connString = connString.Insert(indOfDot, "cp");
+					if (indOfDot > -1)
+					{
+						connString = connString.Insert(indOfDot, "cp");
+					}
 				}
 				connString += "/api";
 				x = new Regex(@"https?://", RegexOptions.IgnoreCase).Replace(connString, "https://", 1);

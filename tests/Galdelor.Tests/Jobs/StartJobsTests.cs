@@ -57,6 +57,12 @@ namespace Galdelor.Tests.Jobs
             app.Do("menu 0");
             Assert.Contains($"\"{app.Server.Address}\"", app.Screen);
             Assert.Contains("*(none)]", app.Screen);
+
+            // So is a host name with no dot in it.
+            var local = app.Server.Address.Replace("127.0.0.1", "localhost");
+            app.Do("type ConnectionSettingsView_EditText_Prefix " + local, "tap ConnectionSettingsView_Button_Confirm");
+            Assert.StartsWith("LoginView", app.Screen);
+            Assert.Equal(local, Settings.ConnectionHostName);
         }
 
         [Fact]
