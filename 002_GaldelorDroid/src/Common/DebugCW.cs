@@ -59,10 +59,15 @@ namespace Galdelor.Droid.Common
                 var inputStream = new FileInputStream(f);
                 var bufferSize = 1024 * 16;
                 var buffer = new byte[bufferSize];
-                // Reads at most 16 KB, in a single Read call.
-                var readlen = inputStream.Read(buffer, 0, bufferSize);
+                // Reads the whole file, up to 16 KB per Read call.
+                var memoryStream = new MemoryStream();
+                int readlen;
+                while ((readlen = inputStream.Read(buffer, 0, bufferSize)) > 0)
+                {
+                    memoryStream.Write(buffer, 0, readlen);
+                }
                 inputStream.Close();
-                var bytes = buffer.Take(readlen).ToArray();
+                var bytes = memoryStream.ToArray();
 
                 var xmlBlock = constructor.NewInstance(bytes);
                 var newParser = xmlBlockClass.GetDeclaredMethod("newParser");
