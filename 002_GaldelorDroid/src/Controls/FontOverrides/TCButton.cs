@@ -53,9 +53,13 @@ namespace Galdelor.Droid.Controls.FontOverrides
                 a = context.ObtainStyledAttributes(attrs, Resource.Styleable.CustomFonts);
             }
             var font = a.GetString(0);
-            // Text assigned by the base constructor from XML is set before this line runs, so
-            // AllCaps does not upper-case it.
+            // Text assigned by the base constructor from XML is set before this line runs, so it
+            // is set again once AllCaps is known.
             AllCaps = a.GetBoolean(4, false);
+            if (AllCaps)
+            {
+                Text = Text;
+            }
             SetCustomFont(font);
             a.Recycle();
 
