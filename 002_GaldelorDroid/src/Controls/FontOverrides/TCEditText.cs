@@ -222,14 +222,18 @@ namespace Galdelor.Droid.Controls.FontOverrides
                 }
 
                 // Example: DecimalPoints 2 and "12.345" gives "345". One character is removed from
-                // the end, leaving "12.34". Excess digits are always cut from the end, not at the
-                // caret.
+                // the end, leaving "12.34". With DecimalPoints above 0, excess digits are cut from
+                // the end, not at the caret; with 0, separators are removed instead.
                 var decimalsString = Text.Substring(indexOfAnyNonIntCharacter).Replace(".", "").Replace(",", "");
 
                 if (decimalsString.Length > DecimalPoints)
                 {
                     var charsToRemove = decimalsString.Length - DecimalPoints.Value;
-                    var newString = Text.Substring(0, Text.Length - charsToRemove);
+                    var newString = DecimalPoints == 0 ? Text.Replace(",", "").Replace(".", "") : Text.Substring(0, Text.Length - charsToRemove);
+                    if (DecimalPoints == 0)
+                    {
+                        lengthAfter = 0;
+                    }
 
                     _shouldSetText = false;
                     SetText(newString, BufferType.Editable);
