@@ -137,9 +137,13 @@ namespace Galdelor.Droid.Controls.FontOverrides
 
             _customFont = a.GetString(0);
             AllCaps = a.GetBoolean(4, false);
-            // Sets the field, not the property, so the setter's star handling does not run during
-            // inflation.
+            // Sets the field, not the property; the text the base constructor set from XML is set
+            // again so that it gets its star.
             isRequired = a.GetBoolean(9, false);
+            if (isRequired)
+            {
+                Text = Text;
+            }
             SetCustomFont(_customFont);
             a.Recycle();
         }
