@@ -401,7 +401,12 @@ namespace Galdelor.Droid.Controls
         // MediaController.IMediaPlayerControl
         public void Pause()
         {
-            _mediaPlayer.Pause();
+            if (IsInPlaybackState() && _mediaPlayer.IsPlaying)
+            {
+                _mediaPlayer.Pause();
+                mCurrentState = STATE_PAUSED;
+            }
+            mTargetState = STATE_PAUSED;
         }
 
         public void Suspend()
