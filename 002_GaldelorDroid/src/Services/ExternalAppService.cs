@@ -87,7 +87,7 @@ namespace Galdelor.Droid.Services
             }
 
             var retVal = new Intent(appAction);
-            if (app == ExpressApp.Insight2 || app == ExpressApp.Insight2_old_package)
+            if (app == ExpressApp.Insight2 || app == ExpressApp.Insight2_old_package || app == ExpressApp.Insight_only)
             {
                 retVal.SetPackage(app.Id);
             }

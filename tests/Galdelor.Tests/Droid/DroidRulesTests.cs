@@ -111,10 +111,10 @@ namespace Galdelor.Tests.Droid
             Assert.Equal(launches, DeviceHost.ExternalIntents.Count);
             Assert.Equal("Application is not compatible", DeviceHost.Toasts.Last().Text);
 
-            // INSIGHT is found by the launch action alone.
+            // INSIGHT's intent names its package too, so no other app that takes the action gets the user's data.
             var insight = Launch(ExpressApp.Insight_only, "insight.Insight", "3.2.40000");
             Assert.Equal(newTask | ActivityFlags.ClearTask, insight.Flags);
-            Assert.Null(insight.Package);
+            Assert.Equal("insight.Insight", insight.Package);
             Assert.Equal("insight.Insight", DeviceHost.Foreground);
         }
 
