@@ -153,10 +153,7 @@ namespace Galdelor.Stubs.Device
         {
             if (File.Exists(args[0]))
             {
-                var fields = File.ReadAllLines(args[0]).Select(l => l.Split('=', 2)).Where(p => p.Length == 2).ToList();
-                string Field(string key) => fields.FirstOrDefault(p => p[0].Trim() == key)?[1].Trim();
-                DeviceHost.Install(Field("package"), Field("versionName"), int.TryParse(Field("versionCode"), out var code) ? code : 0,
-                    fields.Where(p => p[0].Trim() == "action").Select(p => p[1].Trim()).ToArray());
+                DeviceHost.InstallApk(args[0]);
                 return;
             }
             DeviceHost.Install(args[0], args.Length > 1 ? args[1] : "1.0");

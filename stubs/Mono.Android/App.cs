@@ -165,15 +165,28 @@ namespace Android.App
         {
         }
 
-        internal void AttachToDevice(Intent intent)
+        internal void AttachToDevice(Intent intent, string from)
         {
             Attach(Os.AppContext);
             Intent = intent;
+            _launchedFrom = from;
             Attribute = GetType().GetCustomAttribute<ActivityAttribute>();
             _title = ResourceTable.Resolve(Attribute?.Label ?? Os.Manifest.Label) ?? GetType().Name;
         }
 
         public Intent Intent { get; set; }
+
+        private string _launchedFrom;
+
+        /// <summary>Who started the activity: the intent's referrer extra if it names one, else the sending package.</summary>
+        public Android.Net.Uri Referrer
+        {
+            get
+            {
+                var named = Intent?.GetStringExtra(Intent.ExtraReferrer) ?? Intent?.GetStringExtra(Intent.ExtraReferrerName);
+                return named != null ? Android.Net.Uri.Parse(named) : _launchedFrom == null ? null : Android.Net.Uri.Parse("android-app://" + _launchedFrom);
+            }
+        }
 
         public Application Application => Os.App;
 

@@ -241,6 +241,8 @@ namespace Android.Content
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+        public const string ExtraReferrer = "android.intent.extra.REFERRER";
+        public const string ExtraReferrerName = "android.intent.extra.REFERRER_NAME";
 
         private List<string> _categories;
         private Bundle _extras;
@@ -527,6 +529,16 @@ namespace Android.Content.PM
         Granted = 0
     }
 
+    public enum SignatureResult
+    {
+        Match = 0,
+        NeitherSigned = 1,
+        FirstNotSigned = -1,
+        SecondNotSigned = -2,
+        NoMatch = -3,
+        UnknownPackage = -4
+    }
+
     public enum LaunchMode
     {
         Multiple = 0,
@@ -638,6 +650,23 @@ namespace Android.Content.PM
             return Os.QueryOwnActivities(intent, false)
                 .Select(t => new ResolveInfo { ActivityInfo = Os.ActivityInfoOf(t) })
                 .ToList();
+        }
+
+        /// <summary>Compares the keys two installed packages are signed with (the app's own: Os.OwnSigner).</summary>
+        public SignatureResult CheckSignatures(string packageName1, string packageName2)
+        {
+            string SignerOf(string name) => name == Os.Manifest.PackageName ? Os.OwnSigner : Os.Packages.TryGetValue(name ?? "", out var package) ? package.Signer ?? "" : null;
+            var first = SignerOf(packageName1);
+            var second = SignerOf(packageName2);
+            if (first == null || second == null)
+            {
+                return SignatureResult.UnknownPackage;
+            }
+            if (first.Length == 0 || second.Length == 0)
+            {
+                return first.Length == second.Length ? SignatureResult.NeitherSigned : first.Length == 0 ? SignatureResult.FirstNotSigned : SignatureResult.SecondNotSigned;
+            }
+            return first == second ? SignatureResult.Match : SignatureResult.NoMatch;
         }
 
         public Intent GetLaunchIntentForPackage(string packageName)

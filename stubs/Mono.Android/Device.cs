@@ -71,8 +71,10 @@ namespace Android.Runtime
         public string VersionName;
         public int VersionCode;
         public List<string> Actions = new List<string>();
+        /// <summary>The name of the key the APK is signed with; null: unsigned.</summary>
+        public string Signer;
 
-        /// <summary>The APK stand-in: text lines package=..., versionName=..., versionCode=..., action=... (repeatable); # comments.</summary>
+        /// <summary>The APK stand-in: text lines package=..., versionName=..., versionCode=..., action=... (repeatable), signer=...; # comments.</summary>
         public static DevicePackage ReadApk(string path)
         {
             var package = new DevicePackage();
@@ -98,6 +100,9 @@ namespace Android.Runtime
                         break;
                     case "action":
                         package.Actions.Add(value);
+                        break;
+                    case "signer":
+                        package.Signer = value;
                         break;
                 }
             }
@@ -153,6 +158,9 @@ namespace Android.Runtime
         internal const string Launcher = "com.android.launcher";
         internal const string Browser = "com.android.browser";
         internal const string PackageInstaller = "com.android.packageinstaller";
+        internal const string Shell = "com.android.shell";
+        // The key the app itself is signed with; the maker's other apps carry it as signer=release.
+        internal const string OwnSigner = "release";
         internal const string PlayStore = "com.android.vending";
         internal const string ApkMime = "application/vnd.android.package-archive";
         internal const string BadgeAction = "android.intent.action.BADGE_COUNT_UPDATE";
@@ -429,6 +437,7 @@ namespace Android.Runtime
                 var package = new DevicePackage { Name = parts[0], VersionName = parts.ElementAtOrDefault(1) };
                 int.TryParse(parts.ElementAtOrDefault(2), out package.VersionCode);
                 package.Actions.AddRange((parts.ElementAtOrDefault(3) ?? "").Split(',').Where(a => a.Length > 0));
+                package.Signer = string.IsNullOrEmpty(parts.ElementAtOrDefault(4)) ? null : parts[4];
                 Packages[package.Name] = package;
             }
         }
@@ -436,7 +445,7 @@ namespace Android.Runtime
         private static void SavePackages()
         {
             File.WriteAllLines(PackagesFile, Packages.Values.OrderBy(p => p.Name, StringComparer.Ordinal)
-                .Select(p => $"{p.Name}\t{p.VersionName}\t{p.VersionCode}\t{string.Join(",", p.Actions)}"));
+                .Select(p => $"{p.Name}\t{p.VersionName}\t{p.VersionCode}\t{string.Join(",", p.Actions)}\t{p.Signer}"));
         }
 
         internal static void Install(DevicePackage package)
@@ -796,20 +805,20 @@ namespace Android.Runtime
             return QueryOwnActivities(intent, true).FirstOrDefault();
         }
 
-        /// <summary>startActivity: resolved now (ActivityNotFoundException if nothing handles it), carried out on the main queue.</summary>
-        internal static void StartActivity(Intent intent, Activity caller)
+        /// <summary>startActivity: resolved now (ActivityNotFoundException if nothing handles it), carried out on the main queue; from: the sending package, else the app.</summary>
+        internal static void StartActivity(Intent intent, Activity caller, string from = null)
         {
             var copy = new Intent(intent);
             var target = ResolveOwnActivity(copy);
             if (target != null)
             {
-                Post(() => Launch(target, copy));
+                Post(() => Launch(target, copy, from ?? Manifest.PackageName));
                 return;
             }
             StartExternal(copy);
         }
 
-        private static void Launch(Type type, Intent intent)
+        private static void Launch(Type type, Intent intent, string from)
         {
             Foreground = Manifest.PackageName;
             var attribute = type.GetCustomAttribute<ActivityAttribute>();
@@ -839,7 +848,7 @@ namespace Android.Runtime
                 return;
             }
             var activity = (Activity)Activator.CreateInstance(type, true);
-            activity.AttachToDevice(intent);
+            activity.AttachToDevice(intent, from);
             Activities.Add(activity);
             Event("start " + type.Name);
             Settle();

@@ -358,14 +358,17 @@ namespace Android.Runtime
             Os.BringToFront(Os.Browser);
         });
 
-        /// <summary>Another app starts an activity with this intent (ActivityNotFoundException if the app has none for it).</summary>
+        /// <summary>
+        /// Another app starts an activity with this intent (ActivityNotFoundException if the app has none for it):
+        /// the app in front, or the shell (as adb's am start) while the app itself is in front.
+        /// </summary>
         public static void StartIntent(Intent intent) => Act(() =>
         {
             if (Os.ResolveOwnActivity(intent) == null)
             {
                 throw new ActivityNotFoundException("No Activity found to handle " + intent);
             }
-            Os.StartActivity(new Intent(intent).AddFlags(ActivityFlags.NewTask), null);
+            Os.StartActivity(new Intent(intent).AddFlags(ActivityFlags.NewTask), null, Os.Foreground == PackageName ? Os.Shell : Os.Foreground);
         });
 
         /// <summary>Another app sends a broadcast; returns how many of the app's receivers take it.</summary>
@@ -477,6 +480,9 @@ namespace Android.Runtime
         /// <summary>Installs (or updates) a package on the device; actions are the implicit intent actions it answers.</summary>
         public static void Install(string package, string versionName, int versionCode = 0, params string[] actions) =>
             Act(() => Os.Install(new DevicePackage { Name = package, VersionName = versionName, VersionCode = versionCode, Actions = actions.ToList() }));
+
+        /// <summary>Installs the package an APK stand-in file names, as adb install does.</summary>
+        public static void InstallApk(string path) => Act(() => Os.Install(DevicePackage.ReadApk(path)));
 
         public static bool Uninstall(string package)
         {

@@ -33,6 +33,8 @@ namespace Galdelor.Stubs.Server
 
         // The implicit intent actions the app answers (a companion answers the launcher's launch action).
         public List<string> Actions { get; set; } = new List<string> { "alsaza.insight2.intent.action.LAUNCH_FROM_GALDELOR" };
+        // The name of the key the APK is signed with: the maker's, as the launcher's own.
+        public string Signer { get; set; } = "release";
         // The file's size in KB, as a real APK's (0: just the lines the device reads).
         public int FileSizeKb { get; set; }
 
@@ -44,7 +46,7 @@ namespace Galdelor.Stubs.Server
             get
             {
                 var text = $"package={PackageName}\nversionName={VersionName}\nversionCode={VersionCode}\n"
-                    + string.Concat((Actions ?? new List<string>()).Select(a => $"action={a}\n"));
+                    + string.Concat((Actions ?? new List<string>()).Select(a => $"action={a}\n")) + $"signer={Signer}\n";
                 var pad = FileSizeKb * 1024 - text.Length - 2;
                 return Encoding.UTF8.GetBytes(pad > 0 ? text + "#" + new string('.', pad) + "\n" : text);
             }

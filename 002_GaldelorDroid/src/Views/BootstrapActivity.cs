@@ -22,7 +22,7 @@ namespace Galdelor.Droid.Views
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            if (Intent != null && Intent.Action == "alsaza.galdelor.intent.action.UPDATE_APK")
+            if (Intent != null && Intent.Action == "alsaza.galdelor.intent.action.UPDATE_APK" && IsTrustedCaller())
             {
                 Settings.UserData = Intent.GetStringExtra("alsaza.intent.extra.UserData").FromJson<Core.Model.User>();
                 if (_isApplicationInBackground)
@@ -61,6 +61,17 @@ namespace Galdelor.Droid.Views
         {
             base.OnResume();
             _isApplicationInBackground = false;
+        }
+
+        private bool IsTrustedCaller()
+        {
+            if (Intent.HasExtra(Intent.ExtraReferrer) || Intent.HasExtra(Intent.ExtraReferrerName))
+            {
+                return false;
+            }
+            var caller = Referrer?.Host;
+            return !string.IsNullOrEmpty(caller)
+                && PackageManager.CheckSignatures(caller, PackageName) == SignatureResult.Match;
         }
 
         /// <summary>

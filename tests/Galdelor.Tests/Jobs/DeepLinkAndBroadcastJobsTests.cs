@@ -123,12 +123,24 @@ namespace Galdelor.Tests.Jobs
         }
 
         [Fact]
-        public async Task UpdateApkIntent_StoresTheUserAndOpensTheAppsList()
+        public async Task UpdateApkIntent_FromAnAppSignedAsTheLauncher_StoresTheUserAndOpensTheAppsList()
         {
             await using var app = await AppSession.StartAsync();
             app.ConnectToServer();
+            var update = "intent alsaza.galdelor.intent.action.UPDATE_APK alsaza.intent.extra.UserData=" + UserJson(app, "inspector", "Irene Inspector", "Insight");
 
-            app.Do("intent alsaza.galdelor.intent.action.UPDATE_APK alsaza.intent.extra.UserData=" + UserJson(app, "inspector", "Irene Inspector", "Insight"));
+            // Sent from the shell, as any other app could, the user in it is not taken.
+            app.Do(update);
+            Assert.Null(Settings.UserData);
+
+            var apk = Path.GetTempFileName();
+            File.WriteAllText(apk, DeviceHost.ApkText("insight2.Insight2", "3.2.30720", 30720, LaunchAction) + "signer=release\n");
+            app.Do("install " + apk);
+            File.Delete(apk);
+            app.LogIn("fitter", "fitter123");
+            app.WaitFor(() => DeviceHost.Foreground == "insight2.Insight2");
+
+            app.Do(update);
 
             Assert.StartsWith("AppsListView", app.Screen);
             Assert.Contains("\"INSIGHT\"", app.Screen);
