@@ -407,8 +407,8 @@ namespace Galdelor.Droid.Views.ViewsBase
                 return;
             var viewModel = ViewModel as ViewModelBase;
 
-            // An empty grantResults array counts as all granted.
-            var hasAllPermissions = true;
+            // An empty grantResults array means the request was interrupted and counts as not granted.
+            var hasAllPermissions = grantResults.Length > 0;
             foreach (var result in grantResults)
             {
                 if (result != Permission.Granted)
