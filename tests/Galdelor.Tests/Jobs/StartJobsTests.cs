@@ -12,7 +12,7 @@ using Xunit;
 namespace Galdelor.Tests.Jobs
 {
     /// <summary>
-    /// Issue 7: start, connection settings, login, launcher update, About, logout, debug menu and
+    /// Start, connection settings, login, launcher update, About, logout, debug menu and
     /// texts, from the phone's start against the server stand-in.
     /// </summary>
     public class StartJobsTests
