@@ -99,7 +99,7 @@ namespace Galdelor.Droid.Services
             if (app == ExpressApp.Insight2
                 || app == ExpressApp.Insight2_old_package)
             {
-                if (installedVersion >= 30696)
+                if (installedVersion >= LibraryCoreConstants.CompatIncenterCanRunWithResetFlag)
                 {
                     retVal.AddFlags(ActivityFlags.ResetTaskIfNeeded);
                 }

@@ -65,7 +65,7 @@ namespace Galdelor.Droid.Services
 
             if (string.IsNullOrEmpty(icon))
             {
-                resIcon = 2130837606;
+                resIcon = Resource.Drawable.icon;
             }
             else
             if (!_icons.TryGetValue(icon, out resIcon))

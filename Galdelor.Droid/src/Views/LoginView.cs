@@ -50,7 +50,7 @@ namespace Galdelor.Droid.Views
             var rootScrollView = FindViewById<ScrollView>(Resource.Id.LoginView_ScrollView);
             FindViewById<ViewGroup>(Resource.Id.LoginView_rootScrollViewContainer).ViewTreeObserver?.AddOnGlobalLayoutListener(new GlobalLayoutListener(() => rootScrollView.SmoothScrollTo(0, rootScrollView.Bottom)));
 
-            if ((int)Build.VERSION.SdkInt < 19)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.Kitkat)
             {
                 var androidVersionWarning = new AlertDialog.Builder(this, Resource.Style.X_Appearance_Base_Dialog_Light); // support
                 androidVersionWarning.SetTitle("Warning".Loc());

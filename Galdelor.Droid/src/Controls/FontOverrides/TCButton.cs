@@ -38,8 +38,7 @@ namespace Galdelor.Droid.Controls.FontOverrides
         }
 
         /// <summary>
-        /// Indexes are positions in the CustomFonts and TCButton styleable arrays, so reordering
-        /// their attrs shifts these reads.
+        /// Reads the CustomFonts and TCButton styleable attributes.
         /// </summary>
         private void Init(Context context, IAttributeSet attrs, int? defStyleAttr = null)
         {
@@ -52,10 +51,10 @@ namespace Galdelor.Droid.Controls.FontOverrides
             {
                 a = context.ObtainStyledAttributes(attrs, Resource.Styleable.CustomFonts);
             }
-            var font = a.GetString(0);
+            var font = a.GetString(Resource.Styleable.CustomFonts_customFont);
             // Text assigned by the base constructor from XML is set before this line runs, so it
             // is set again once AllCaps is known.
-            AllCaps = a.GetBoolean(4, false);
+            AllCaps = a.GetBoolean(Resource.Styleable.CustomFonts_allCaps, false);
             if (AllCaps)
             {
                 Text = Text;
@@ -73,7 +72,7 @@ namespace Galdelor.Droid.Controls.FontOverrides
             }
             // Goes through the Checked setter, so the drawable state refreshes only when the value
             // differs from false.
-            Checked = a.GetBoolean(0, false);
+            Checked = a.GetBoolean(Resource.Styleable.TCButton_isChecked, false);
             a.Recycle();
         }
 

@@ -117,11 +117,11 @@ namespace Galdelor.Droid.Controls.FontOverrides
             float floatErrorValue = -3.1415927F;
             int intErrorValue = -11223344;
 
-            AllCaps = a.GetBoolean(4, false);
-            float readFromXmlMinVal = a.GetFloat(5, floatErrorValue);
-            float readFromXmlMaxVal = a.GetFloat(6, floatErrorValue);
-            int readFromXmlMaxLength = a.GetInt(7, intErrorValue);
-            float leftPadding = a.GetDimension(8, 0);
+            AllCaps = a.GetBoolean(Resource.Styleable.CustomFonts_allCaps, false);
+            float readFromXmlMinVal = a.GetFloat(Resource.Styleable.CustomFonts_minValue, floatErrorValue);
+            float readFromXmlMaxVal = a.GetFloat(Resource.Styleable.CustomFonts_maxValue, floatErrorValue);
+            int readFromXmlMaxLength = a.GetInt(Resource.Styleable.CustomFonts_maxLength, intErrorValue);
+            float leftPadding = a.GetDimension(Resource.Styleable.CustomFonts_leftPadding, 0);
 
             // A value assigned before Init wins over XML. Assigning here also runs the
             // Refresh*Filter setters.
@@ -129,7 +129,7 @@ namespace Galdelor.Droid.Controls.FontOverrides
             MaxValue = MaxValue ?? (readFromXmlMaxVal != floatErrorValue ? (decimal?)readFromXmlMaxVal : null);
             MaxLength = MaxLength ?? (readFromXmlMaxLength != intErrorValue ? (int?)readFromXmlMaxLength : null);
 
-            PreventSpace = a.GetBoolean(10, false);
+            PreventSpace = a.GetBoolean(Resource.Styleable.CustomFonts_preventSpace, false);
 
             if (AllCaps)
             {
@@ -149,8 +149,8 @@ namespace Galdelor.Droid.Controls.FontOverrides
             // Replaces all input filters on the view with this list.
             SetFilters(_filters.ToArray());
 
-            CustomFont = a.GetString(0);
-            CustomFontHint = a.GetString(1);
+            CustomFont = a.GetString(Resource.Styleable.CustomFonts_customFont);
+            CustomFontHint = a.GetString(Resource.Styleable.CustomFonts_customFontHint);
 
             // The hint font takes priority over the text font when both are given.
             SetCustomFont(CustomFontHint ?? CustomFont);

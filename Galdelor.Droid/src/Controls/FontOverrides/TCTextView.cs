@@ -135,11 +135,11 @@ namespace Galdelor.Droid.Controls.FontOverrides
                 a = context.ObtainStyledAttributes(attrs, Resource.Styleable.CustomFonts);
             }
 
-            _customFont = a.GetString(0);
-            AllCaps = a.GetBoolean(4, false);
+            _customFont = a.GetString(Resource.Styleable.CustomFonts_customFont);
+            AllCaps = a.GetBoolean(Resource.Styleable.CustomFonts_allCaps, false);
             // Sets the field, not the property; the text the base constructor set from XML is set
             // again so that it gets its star.
-            isRequired = a.GetBoolean(9, false);
+            isRequired = a.GetBoolean(Resource.Styleable.CustomFonts_isRequired, false);
             if (isRequired)
             {
                 Text = Text;

@@ -65,7 +65,7 @@ namespace Galdelor.Droid.Views.ViewsBase
             {
                 base.OnCreate(bundle);
                 // API 21 is Lollipop; the flag lets the window draw behind the system bars.
-                if ((int) Build.VERSION.SdkInt >= 21)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
                 {
                     this.Window?.AddFlags(WindowManagerFlags.DrawsSystemBarBackgrounds);
                 }
