@@ -35,11 +35,11 @@ namespace Galdelor.Core.ViewModels
         #endregion
 
         #region Vars
-        private AppToUpdate _insightApp;
+        private AppToUpdate _applicationToUpdate;
         public AppToUpdate ApplicationToUpdate
         {
-            get => _insightApp;
-            set => SetProperty(ref _insightApp, value, () => ApplicationToUpdate);
+            get => _applicationToUpdate;
+            set => SetProperty(ref _applicationToUpdate, value, () => ApplicationToUpdate);
         }
 
         private string _updateProgressText;

@@ -173,19 +173,19 @@ namespace Galdelor.Core.ViewModels
 
         private void LoadConnectionHostName()
         {
-            var myString = _apiConnectionService.LoadConnectionHostName();
-            _isConnectionHostEmpty = string.IsNullOrEmpty(myString);
+            var hostName = _apiConnectionService.LoadConnectionHostName();
+            _isConnectionHostEmpty = string.IsNullOrEmpty(hostName);
 
             if (_isConnectionHostEmpty)
                 return;
 
             // Splits off the last two labels as the suffix, so "a.b.c" gives ".b.c".
-            var parts = myString.Split('.');
+            var parts = hostName.Split('.');
 
             // A name with no dot has no suffix, so it is kept whole.
             if (parts.Length < 2)
             {
-                ConnectionHostNamePrefix = myString;
+                ConnectionHostNamePrefix = hostName;
                 SelectedDomainItem = DomainSuffixNone;
                 return;
             }
@@ -197,14 +197,14 @@ namespace Galdelor.Core.ViewModels
                 // Set picker item
                 SelectedDomainItem = DomainItems.FirstOrDefault(x => x == suffix);
                 // Replace removes every occurrence of the suffix, not only the one at the end.
-                myString = myString.Replace(suffix, "");
+                hostName = hostName.Replace(suffix, "");
 
                 // Set inputbox text
-                ConnectionHostNamePrefix = myString;
+                ConnectionHostNamePrefix = hostName;
             }
             else
             {
-                ConnectionHostNamePrefix = myString;
+                ConnectionHostNamePrefix = hostName;
                 SelectedDomainItem = DomainSuffixNone;
             }
         }
@@ -246,11 +246,11 @@ namespace Galdelor.Core.ViewModels
                     var stream = await client.GetStreamAsync(theUrl);
                     using (var reader = new System.IO.StreamReader(stream))
                     {
-                        var linesLeft = 0;
+                        var linesRead = 0;
                         while (reader.Peek() >= 0)
                         {
                             // Gives up after four lines without a match.
-                            if (linesLeft > 3)
+                            if (linesRead > 3)
                                 return false;
 
                             var line = reader.ReadLine();
@@ -258,7 +258,7 @@ namespace Galdelor.Core.ViewModels
                             if (!string.IsNullOrEmpty(line) && line.Contains("wsdl"))
                                 return true;
 
-                            linesLeft++;
+                            linesRead++;
                         }
                         return false;
                     }

@@ -64,8 +64,8 @@ namespace Galdelor.Core.ViewModels
                                                       throw new Exception("Connection string is missing");
                                                   }
 
-                                                  var aas = Mvx.Resolve<IApiAdaptersService>();
-                                                  aas.Hostname = connString;
+                                                  var apiAdaptersService = Mvx.Resolve<IApiAdaptersService>();
+                                                  apiAdaptersService.Hostname = connString;
 
                                                   try
                                                   {

@@ -13,11 +13,11 @@ namespace Galdelor.Core.ViewModels
 {
     public class LoginViewModel : ViewModelBase
     {
-        private IGaldelorService _svc => Mvx.Resolve<IGaldelorService>();
+        private IGaldelorService _galdelorService => Mvx.Resolve<IGaldelorService>();
         private IConnectionService _connSvc => Mvx.Resolve<IConnectionService>();
         private IUserService _userSvc => Mvx.Resolve<IUserService>();
 
-        private IApiAdaptersService _aas => Mvx.Resolve<IApiAdaptersService>();
+        private IApiAdaptersService _apiAdaptersService => Mvx.Resolve<IApiAdaptersService>();
 
         public TaskOperation IsNewLauncherAvailable { get; private set; }
 
@@ -75,7 +75,7 @@ namespace Galdelor.Core.ViewModels
 
                                                            bool internetAvailable = _connSvc.IsInternetAvailable();
 
-                                                           if(internetAvailable && await _svc.IsNewLauncherAvailable(ct))
+                                                           if(internetAvailable && await _galdelorService.IsNewLauncherAvailable(ct))
                                                            {
                                                                ShowViewModel<UpdateAvailableViewModel>();
                                                            }
@@ -167,7 +167,7 @@ namespace Galdelor.Core.ViewModels
 
             try
             {
-                _aas.Hostname = connString;
+                _apiAdaptersService.Hostname = connString;
             }
             catch (Exception ex)
             {

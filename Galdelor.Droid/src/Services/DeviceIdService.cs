@@ -37,14 +37,14 @@ namespace Galdelor.Droid.Services
         /// </summary>
         public string GetIMEI()
         {
-            String IDevice = "UNKNOWN_DEVICE_ID";
+            String imei = "UNKNOWN_DEVICE_ID";
             try
             {
                 var context = Application.Context;
                 TelephonyManager telephonyManager =(TelephonyManager)context.GetSystemService(Context.TelephonyService);
                 if (!string.IsNullOrEmpty(telephonyManager.DeviceId))
                 {
-                    IDevice = telephonyManager.DeviceId;
+                    imei = telephonyManager.DeviceId;
                 }
             }
             catch (Exception e)
@@ -52,7 +52,7 @@ namespace Galdelor.Droid.Services
                 Logger.Debug(e.ToString());
             }
 
-            return IDevice;
+            return imei;
         }
 
         public string GetSerial()

@@ -33,7 +33,7 @@ namespace Galdelor.Droid.Views
                 return;
             }
 
-            if (IsIncenterLaunched())
+            if (IsCompanionAppRunning())
             {
                 var starter = Mvx.Resolve<IMvxAppStart>();
                 if (_isApplicationInBackground)
@@ -77,7 +77,7 @@ namespace Galdelor.Droid.Views
         /// <summary>
         ///     We have not to break Non-Terminating release.
         /// </summary>
-        private bool IsIncenterLaunched()
+        private bool IsCompanionAppRunning()
         {
             var procInfos = ((ActivityManager)GetSystemService("activity")).RunningAppProcesses;
             for (int i = 0; i < procInfos.Count; i++)

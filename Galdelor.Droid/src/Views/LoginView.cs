@@ -82,7 +82,7 @@ namespace Galdelor.Droid.Views
             }
         }
 
-        private int noOfDegugClicks;
+        private int debugClickCount;
         private long firstDebugClick;
         private void PrepareDebugOptions()
         {
@@ -98,14 +98,14 @@ namespace Galdelor.Droid.Views
             }
             if (thisClick - firstDebugClick > 3000)
             {
-                noOfDegugClicks = 1;
+                debugClickCount = 1;
                 firstDebugClick = 0;
                 return;
             }
-            noOfDegugClicks++;
-            if (noOfDegugClicks >= 10)
+            debugClickCount++;
+            if (debugClickCount >= 10)
             {
-                noOfDegugClicks = 0;
+                debugClickCount = 0;
                 firstDebugClick = 0;
                 CreateAndShowDebugDialog();
             }
@@ -122,9 +122,9 @@ namespace Galdelor.Droid.Views
                 (o as AlertDialog)?.Dismiss();
             });
 
-            var x = alert.Create();
-            x.SetCanceledOnTouchOutside(false);
-            x.Show();
+            var dialog = alert.Create();
+            dialog.SetCanceledOnTouchOutside(false);
+            dialog.Show();
         }
     }
 }

@@ -123,10 +123,10 @@ namespace Galdelor.Droid.Views.ViewsBase
         {
             base.OnPostCreate(savedInstanceState);
             RefreshTitle();
-            var tvtitle = FindViewById<TCTextView>(Resource.Id.title);
+            var subtitleView = FindViewById<TCTextView>(Resource.Id.title);
             // Selecting the subtitle view enables marquee scrolling for long text.
-            if (tvtitle != null)
-                tvtitle.Selected = true;
+            if (subtitleView != null)
+                subtitleView.Selected = true;
             (ViewModel as ViewModelBase)?.AfterInit();
         }
 

@@ -13,17 +13,17 @@ namespace Galdelor.Droid.Common
 {
     /// <summary>
     /// Context whose Resources can serve layouts from files registered in
-    /// MyResources.LayoutOverrides.
+    /// LayoutOverrideResources.LayoutOverrides.
     /// </summary>
-    public class DebugCW : ContextWrapper
+    public class LayoutOverrideContextWrapper : ContextWrapper
     {
         Resources resources;
 
-        public DebugCW(Context @base) : base(@base)
+        public LayoutOverrideContextWrapper(Context @base) : base(@base)
         {
             // Shares this context's assets, display metrics and configuration, so non-overridden
             // resources resolve as usual.
-            resources = new MyResources(Assets, @base.Resources.DisplayMetrics, base.Resources.Configuration);
+            resources = new LayoutOverrideResources(Assets, @base.Resources.DisplayMetrics, base.Resources.Configuration);
         }
 
         public override Resources Resources
@@ -35,16 +35,16 @@ namespace Galdelor.Droid.Common
         }
     }
 
-    public class MyResources : Resources
+    public class LayoutOverrideResources : Resources
     {
         /// <summary>
-        /// Static and shared by every MyResources instance. Keys are layout resource ids and values
+        /// Static and shared by every LayoutOverrideResources instance. Keys are layout resource ids and values
         /// are compiled layout files.
         /// </summary>
         public static Dictionary<int, Java.IO.File> LayoutOverrides = new Dictionary<int, Java.IO.File>();
         public static Dictionary<int, Java.IO.File> StyleOverrides = new Dictionary<int, Java.IO.File>();
 
-        public MyResources(AssetManager assets, DisplayMetrics metrics, Android.Content.Res.Configuration config) : base(assets, metrics, config) { }
+        public LayoutOverrideResources(AssetManager assets, DisplayMetrics metrics, Android.Content.Res.Configuration config) : base(assets, metrics, config) { }
 
         public override System.Xml.XmlReader GetLayout(int id)
         {
