@@ -5,12 +5,12 @@ namespace Galdelor.Core.Common
     /// </summary>
     public class DynamicUri
     {
-        public string Schema { get; }
+        public string Scheme { get; }
         public string Path { get; }
 
-        public DynamicUri(string schema, string path)
+        public DynamicUri(string scheme, string path)
         {
-            Schema = schema;
+            Scheme = scheme;
             Path = path;
         }
     }

@@ -296,21 +296,21 @@ namespace Galdelor.Core.Common
         /// <summary>
         /// Returns this so handler registration can be chained.
         /// </summary>
-        public TaskOperation AddExceptionHandler(Func<TaskOperation, Exception, bool> exception)
+        public TaskOperation AddExceptionHandler(Func<TaskOperation, Exception, bool> handler)
         {
-            ExceptionHandlers.Add(exception);
+            ExceptionHandlers.Add(handler);
             return this;
         }
 
-        public TaskOperation RemoveExceptionHandler(Func<TaskOperation, Exception, bool> exception)
+        public TaskOperation RemoveExceptionHandler(Func<TaskOperation, Exception, bool> handler)
         {
-            ExceptionHandlers.Remove(exception);
+            ExceptionHandlers.Remove(handler);
             return this;
         }
 
-        public TaskOperation AddNoInternetHandler(Func<TaskOperation, Exception, bool> exception)
+        public TaskOperation AddNoInternetHandler(Func<TaskOperation, Exception, bool> handler)
         {
-            NoInternetHandlers.Add(exception);
+            NoInternetHandlers.Add(handler);
             return this;
         }
 

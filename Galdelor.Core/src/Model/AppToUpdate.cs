@@ -62,14 +62,14 @@ namespace Galdelor.Core.Model {
 			}
 		}
 
-		private string _apkAbolutePath;
+		private string _apkAbsolutePath;
 		public string ApkAbsolutePath {
-			get { return _apkAbolutePath; }
+			get { return _apkAbsolutePath; }
 			// Any non-empty path marks the package ready to install. Null or empty clears that
 			// flag.
 			set {
-				_apkAbolutePath = value;
-				ReadyToInstall = !string.IsNullOrEmpty(_apkAbolutePath); 
+				_apkAbsolutePath = value;
+				ReadyToInstall = !string.IsNullOrEmpty(_apkAbsolutePath); 
 			}
 		}
 

@@ -7,8 +7,8 @@ namespace Galdelor.Core.ServiceReferenceWrappers
     {
         public ServiceRequestApiSoap InnerChannel => Channel;
 
-        public SRApiSoapClientWrapper(string connectionString)
-            : base(new BasicHttpBinding(), new EndpointAddress(connectionString))
+        public SRApiSoapClientWrapper(string endpointUrl)
+            : base(new BasicHttpBinding(), new EndpointAddress(endpointUrl))
         {
         }
     }

@@ -7,8 +7,8 @@ namespace Galdelor.Core.ServiceReferenceWrappers
     {
         public StockApiSoap InnerChannel => Channel;
 
-        public StockApiSoapClientWrapper(string connectionString)
-            : base(new BasicHttpBinding(), new EndpointAddress(connectionString))
+        public StockApiSoapClientWrapper(string endpointUrl)
+            : base(new BasicHttpBinding(), new EndpointAddress(endpointUrl))
         {
         }
     }

@@ -31,7 +31,7 @@ namespace Galdelor.Core.Services
 
         public string GetConnectionString(DynamicUri dynamicUri)
         {
-            return $"{dynamicUri.Schema}://{LoadConnectionHostName()}{dynamicUri.Path}";
+            return $"{dynamicUri.Scheme}://{LoadConnectionHostName()}{dynamicUri.Path}";
         }
 
         public bool IsUSVersion()

@@ -376,7 +376,7 @@ namespace Galdelor.Core.ViewModels
         {
             foreach (var dynUri in _connectionDefinitions)
             {
-                if (!await ServiceExists(dynUri.Schema + "://" + connectionHostName + dynUri.Path + "?wsdl"))
+                if (!await ServiceExists(dynUri.Scheme + "://" + connectionHostName + dynUri.Path + "?wsdl"))
                     return false;
             }
             return true;

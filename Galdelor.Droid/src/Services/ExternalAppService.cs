@@ -196,7 +196,7 @@ namespace Galdelor.Droid.Services
             }
 
             //create apk file
-            var apkAbsolutePath = CreateAbolutePathForApp(appToUpdate);
+            var apkAbsolutePath = CreateAbsolutePathForApp(appToUpdate);
 
             try
             {
@@ -368,18 +368,18 @@ namespace Galdelor.Droid.Services
 
             ct.Register(() => wc.CancelAsync());
 
-            string xmlFile;
+            string apkListXml;
 
             try
             {
-                xmlFile = await wc.DownloadStringTaskAsync(apkUrlXml).ConfigureAwait(false);
+                apkListXml = await wc.DownloadStringTaskAsync(apkUrlXml).ConfigureAwait(false);
             }
             catch (Exception e)
             {
                 throw new Exception("Failed to download application update information".Loc(), e);
             }
 
-            return xmlFile.XmlDeserialize<GetApksResponse>();
+            return apkListXml.XmlDeserialize<GetApksResponse>();
         }
 
         private async Task CheckExpressAppsCachedFiles(AppToUpdate appToUpdate)
@@ -393,7 +393,7 @@ namespace Galdelor.Droid.Services
                 return;
 
             //evaluate apk file
-            var apkAbsolutePath = CreateAbolutePathForApp(appToUpdate);
+            var apkAbsolutePath = CreateAbsolutePathForApp(appToUpdate);
 
             await Task.Run(() =>
             {
@@ -435,15 +435,14 @@ namespace Galdelor.Droid.Services
             return retVal;
         }
 
-        private int GetCheckinVersion(string versionNameNew)
+        private int GetCheckinVersion(string versionName)
         {
             int retVal = -1;
 
             //extraxt from {major}.{minor}.{versionBuild}
-            var versionNameNewValue = versionNameNew;
-            if (!string.IsNullOrEmpty(versionNameNewValue))
+            if (!string.IsNullOrEmpty(versionName))
             {
-                string[] versionParts = versionNameNewValue.Split('.');
+                string[] versionParts = versionName.Split('.');
                 if (versionParts.Length > 0)
                 {
                     int.TryParse(versionParts[versionParts.Length - 1], out retVal);
@@ -459,7 +458,7 @@ namespace Galdelor.Droid.Services
             return "mounted".Equals(global::Android.OS.Environment.ExternalStorageState);
         }
 
-        private string CreateAbolutePathForApp(AppToUpdate appToUpdate)
+        private string CreateAbsolutePathForApp(AppToUpdate appToUpdate)
         {
             //apk
             File apkFile = new File(_context.ExternalCacheDir, appToUpdate.ExpressApp.FileId + ".apk");
@@ -475,8 +474,8 @@ namespace Galdelor.Droid.Services
 
         public void BroadcastDefaultUserChanged(User user)
         {
-            Intent myintent = new Intent("alsaza.galdelor.intent.action.CHANGE_USER");
-            myintent.SetPackage(ExpressApp.Galdelor.Id);
+            Intent intent = new Intent("alsaza.galdelor.intent.action.CHANGE_USER");
+            intent.SetPackage(ExpressApp.Galdelor.Id);
 
             if (user != null)
             {
@@ -486,12 +485,12 @@ namespace Galdelor.Droid.Services
                 var userInfo = user.ToJson();
                 Logger.Error($"Incenter core switch user: {userId}");
 
-                myintent.PutExtra("alsaza.intent.extra.UserData", userInfo); // New data
-                myintent.PutExtra("alsaza.intent.extra.SrUserId", userId); // DEPRECATED
-                myintent.PutExtra("alsaza.intent.extra.UserLogin", userLogin); // DEPRECATED
-                myintent.PutExtra("alsaza.intent.extra.UserPswd", userPswd); // DEPRECATED
+                intent.PutExtra("alsaza.intent.extra.UserData", userInfo); // New data
+                intent.PutExtra("alsaza.intent.extra.SrUserId", userId); // DEPRECATED
+                intent.PutExtra("alsaza.intent.extra.UserLogin", userLogin); // DEPRECATED
+                intent.PutExtra("alsaza.intent.extra.UserPswd", userPswd); // DEPRECATED
             }
-            _context.SendBroadcast(myintent);
+            _context.SendBroadcast(intent);
         }
 
         public string GetBaseApkUrlVersion()

@@ -189,14 +189,14 @@ namespace Galdelor.Droid.Controls.SmoothProgressBar
 				// is given.
 				ProgressBackgroundColor = ta.GetColor(Resource.Styleable.SmoothProgressLayout_spl_progressBackground, Color.Argb(0, 167, 168, 172));
 
-				var heightDefault = ta.GetDimensionPixelSize(Resource.Styleable.SmoothProgressLayout_spl_progressContentHeight, 0);
+				var contentHeight = ta.GetDimensionPixelSize(Resource.Styleable.SmoothProgressLayout_spl_progressContentHeight, 0);
 
 				_textView.Visibility = isTextViewVisible ? ViewStates.Visible : ViewStates.Gone;
 
 				// A height of zero or less keeps the height from the layout file.
-				if (heightDefault > 0)
+				if (contentHeight > 0)
 				{
-					_progressBarContent.LayoutParameters.Height = heightDefault;
+					_progressBarContent.LayoutParameters.Height = contentHeight;
 				}
 
 				ta.Recycle();
