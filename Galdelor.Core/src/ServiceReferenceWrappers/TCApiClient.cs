@@ -54,10 +54,10 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 				// Only the first ".admin" or "admin" is removed; a host without it gets "cp"
 				// inserted before its first dot instead, e.g. "shop.example.com" becomes
 				// "shopcp.example.com".
-				var x = new Regex(@"\.?admin", RegexOptions.IgnoreCase).Replace(connString, "", 1);
-				if (x != connString)
+				var withoutAdmin = new Regex(@"\.?admin", RegexOptions.IgnoreCase).Replace(connString, "", 1);
+				if (withoutAdmin != connString)
 				{
-					connString = x;
+					connString = withoutAdmin;
 				}
 				else
 				{
@@ -68,10 +68,10 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 					}
 				}
 				connString += "/api";
-				x = new Regex(@"https?://", RegexOptions.IgnoreCase).Replace(connString, "https://", 1);
+				var withHttps = new Regex(@"https?://", RegexOptions.IgnoreCase).Replace(connString, "https://", 1);
 				// Regex.Replace returns the input instance when nothing matched, so the scheme is
 				// added only if none was present.
-				if (ReferenceEquals(x, connString))
+				if (ReferenceEquals(withHttps, connString))
 				{
 					connString = "https://" + connString;
 				}
