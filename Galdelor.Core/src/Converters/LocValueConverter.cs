@@ -13,7 +13,7 @@ namespace Galdelor.Core.Converters
         protected override string Convert(string value, Type targetType, object parameter, CultureInfo culture)
         {
             // Looks the key up in the shared text source through the Loc extension.
-            return (value as string).Loc();
+            return value.Loc();
         }
     }
 }

@@ -10,17 +10,16 @@ namespace Galdelor.Core.Helpers
     {
         public static string AddStar(string text)
         {
-            var str = text;
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(text))
             {
                 // Any trailing '*' counts as already marked, so "Name*" stays as it is while
                 // "Name" becomes "Name *".
-                if (str[str.Length - 1] != '*')
+                if (text[text.Length - 1] != '*')
                 {
-                    str = str + " *";
+                    text = text + " *";
                 }
             }
-            return str;
+            return text;
         }
 
         public static string RemoveStar(string text)

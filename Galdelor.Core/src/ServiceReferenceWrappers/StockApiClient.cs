@@ -82,7 +82,7 @@ namespace Galdelor.Core.ServiceReferenceWrappers
                 DeviceToken = deviceToken
             };
 
-            var res = await new TaskFactory().FromAsync<UserLogoutRequest, EmptyResponse>(
+            await new TaskFactory().FromAsync<UserLogoutRequest, EmptyResponse>(
                 _client.InnerChannel.BeginUserLogout,
                 _client.InnerChannel.EndUserLogout,
                 request, null).ConfigureAwait(false);

@@ -202,14 +202,7 @@ namespace Galdelor.Core.ViewModels
 
             ct.ThrowIfCancellationRequested();
             // A version directory is passed only for stable builds; otherwise null is passed.
-            var res = await ExternalAppsService.CheckExpressApps(baseApkUrl, appToUpdate, ExternalAppsService.IsStable ? ExternalAppsService.AppDirectoryVersion : null, ct);
-
-            if (!res)
-            {
-                return false;
-            }
-
-            return true;
+            return await ExternalAppsService.CheckExpressApps(baseApkUrl, appToUpdate, ExternalAppsService.IsStable ? ExternalAppsService.AppDirectoryVersion : null, ct);
         }
 
         /// <summary>

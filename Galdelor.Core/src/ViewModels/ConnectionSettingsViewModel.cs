@@ -238,12 +238,11 @@ namespace Galdelor.Core.ViewModels
         {
             try
             {
-                var theUrl = url;
                 using (var client = new HttpClient())
                 {
-                    Logger.Debug("Testing URL: " + theUrl);
+                    Logger.Debug("Testing URL: " + url);
 
-                    var stream = await client.GetStreamAsync(theUrl);
+                    var stream = await client.GetStreamAsync(url);
                     using (var reader = new System.IO.StreamReader(stream))
                     {
                         var linesRead = 0;

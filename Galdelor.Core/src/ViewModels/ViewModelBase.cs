@@ -137,10 +137,9 @@ namespace Galdelor.Core.ViewModels
             where TNavigationParameters : class
         {
             ParentVM = parentVm;
-            var parameter_value = parameter.ToJson();
             return ShowViewModel<TViewModel>(new Dictionary<string, string>()
                                              {
-                                                 { "parameter", parameter_value }
+                                                 { "parameter", parameter.ToJson() }
                                              },
                                              GetPresentationBundle(backStackPolicy));
         }

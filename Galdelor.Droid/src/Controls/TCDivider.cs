@@ -53,7 +53,6 @@ namespace Galdelor.Droid.Controls
         }
         protected override void OnDraw(Canvas canvas)
         {
-            var am = _dashThickness;
             // A square view counts as vertical.
             if (Width > Height)
             {
@@ -63,7 +62,7 @@ namespace Galdelor.Droid.Controls
                 {
                     // The offset makes the two strokes touch edge to edge. With thickness 2 at
                     // centre 10, the first covers 9 to 11 and the second 11 to 13.
-                    canvas.DrawLine(0, halfHeight + am, Width, halfHeight + am, _mPaint2);
+                    canvas.DrawLine(0, halfHeight + _dashThickness, Width, halfHeight + _dashThickness, _mPaint2);
                 }
             }
             else
@@ -72,7 +71,7 @@ namespace Galdelor.Droid.Controls
                 canvas.DrawLine(halfWidth, 0, halfWidth, Height, _mPaint);
                 if (_mPaint2 != null)
                 {
-                    canvas.DrawLine(halfWidth + am, 0, halfWidth + am, Height, _mPaint2);
+                    canvas.DrawLine(halfWidth + _dashThickness, 0, halfWidth + _dashThickness, Height, _mPaint2);
                 }
             }
         }

@@ -36,7 +36,7 @@ namespace Galdelor.Droid.Receivers
                 }
 
                 // update top view banner if there is no update available
-                var curTopActivity = (Activity)Mvx.Resolve<IMvxAndroidCurrentTopActivity>()?.Activity;
+                var curTopActivity = Mvx.Resolve<IMvxAndroidCurrentTopActivity>()?.Activity;
                 if (curTopActivity != null && curTopActivity is ViewBase)
                 {
                     var appsVm = (curTopActivity as ViewBase).ViewModel as Core.ViewModels.AppsListViewModel;

@@ -18,8 +18,7 @@ namespace Galdelor.Droid.Services
             get
             {
                 // For example en_US becomes en-us.
-                var res = (Locale.Default).ToString().ToLowerInvariant().Replace('_', '-');
-                return res;
+                return Locale.Default.ToString().ToLowerInvariant().Replace('_', '-');
             }
         }
 

@@ -143,8 +143,7 @@ namespace Galdelor.Droid.Services
 
             request.ViewModelType = typeof(TViewModel);
 
-            var viewIntent = Mvx.Resolve<IMvxAndroidViewModelRequestTranslator>().GetIntentFor(request);
-            return viewIntent;
+            return Mvx.Resolve<IMvxAndroidViewModelRequestTranslator>().GetIntentFor(request);
         }
 
         private static int GetIcon(string icon)

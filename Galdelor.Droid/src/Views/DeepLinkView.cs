@@ -28,8 +28,7 @@ namespace Galdelor.Droid.Views
             SetContentView(Resource.Layout.DeepLinkView);
             SupportActionBar?.SetDisplayShowTitleEnabled(false);
 
-            var uriIntent = Intent?.Data?.ToString();
-            ProcessIncomingUrl(uriIntent);
+            ProcessIncomingUrl(Intent?.Data?.ToString());
         }
 
         /// <summary>

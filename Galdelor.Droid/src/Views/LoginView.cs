@@ -43,9 +43,7 @@ namespace Galdelor.Droid.Views
             _etPswd = FindViewById<EditText>(Resource.Id.LoginView_EditText_Password);
             _etPswd.Hint = "Password".Loc();
 
-            var etPassword = FindViewById<EditText>(Resource.Id.LoginView_EditText_Password);
-
-            etPassword.EditorAction += _password_EditorAction;
+            _etPswd.EditorAction += _password_EditorAction;
 
             var rootScrollView = FindViewById<ScrollView>(Resource.Id.LoginView_ScrollView);
             FindViewById<ViewGroup>(Resource.Id.LoginView_rootScrollViewContainer).ViewTreeObserver?.AddOnGlobalLayoutListener(new GlobalLayoutListener(() => rootScrollView.SmoothScrollTo(0, rootScrollView.Bottom)));

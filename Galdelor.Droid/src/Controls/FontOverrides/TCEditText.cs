@@ -259,9 +259,8 @@ namespace Galdelor.Droid.Controls.FontOverrides
             {
                 // The caret goes after the inserted text, clamped because trimming may have
                 // shortened Text. Example: start 5, lengthAfter 1 and length 5 gives 5.
-                var tempSelection = start + lengthAfter;
-                var textLength2 = Text.Length;
-                SetSelection(tempSelection > textLength2 ? textLength2 : tempSelection);
+                var selection = start + lengthAfter;
+                SetSelection(selection > textLength ? textLength : selection);
             }
         }
 
