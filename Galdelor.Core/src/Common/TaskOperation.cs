@@ -109,11 +109,7 @@ namespace Galdelor.Core.Common
             {
                 if (CurrentTask != null)
                 {
-                    // Clearing CurrentTask first makes the pending Execute skip its cleanup and
-                    // error reporting for this run.
-                    CurrentTask = null;
-                    IsBusy = false;
-                    _cts.Cancel();
+                    CancelRun();
                     _cts = null;
                 }
             });
@@ -128,9 +124,7 @@ namespace Galdelor.Core.Common
             // A new run cancels the previous one, so only the latest run updates state.
             if (_cts != null)
             {
-                CurrentTask = null;
-                IsBusy = false;
-                _cts.Cancel();
+                CancelRun();
             }
             _cts = new CancellationTokenSource();
             Task localTask = null;
@@ -174,6 +168,15 @@ namespace Galdelor.Core.Common
             {
                 CompletedSuccessfully?.Invoke(this, new EventArgs());
             }
+        }
+
+        private void CancelRun()
+        {
+            // Clearing CurrentTask first makes the pending Execute skip its cleanup and error
+            // reporting for this run.
+            CurrentTask = null;
+            IsBusy = false;
+            _cts.Cancel();
         }
 
         protected void CatchTaskException(Task localTask, Exception e)
