@@ -29,6 +29,8 @@ namespace Android.Runtime
         public string VersionName;
         public int VersionCode;
         public List<string> Permissions = new List<string>();
+        /// <summary>The permissions the app declares with protectionLevel signature.</summary>
+        public HashSet<string> SignaturePermissions = new HashSet<string>();
         public Dictionary<string, string> MetaData = new Dictionary<string, string>();
         public List<(string[] Authorities, string Paths)> Providers = new List<(string[], string)>();
         public string Label;
@@ -47,6 +49,8 @@ namespace Android.Runtime
                 VersionCode = int.TryParse((string)root.Attribute(A + "versionCode"), out var code) ? code : 0
             };
             manifest.Permissions.AddRange(root.Elements("uses-permission").Select(e => (string)e.Attribute(A + "name")).Where(n => n != null));
+            manifest.SignaturePermissions.UnionWith(root.Elements("permission").Where(e => (string)e.Attribute(A + "protectionLevel") == "signature")
+                .Select(e => (string)e.Attribute(A + "name")));
             var application = root.Element("application");
             manifest.Label = (string)application?.Attribute(A + "label");
             foreach (var meta in application?.Elements("meta-data") ?? Enumerable.Empty<XElement>())
@@ -1142,11 +1146,14 @@ namespace Android.Runtime
             {
                 SentBroadcasts.Add(copy);
             }
-            DeliverBroadcast(copy);
+            DeliverBroadcast(copy, Manifest.PackageName);
         }
 
-        /// <summary>Delivers a broadcast: the app's receivers whose filters match get OnReceive on the main queue; the device's launcher keeps badges.</summary>
-        internal static int DeliverBroadcast(Intent intent)
+        /// <summary>
+        /// Delivers a broadcast: the app's receivers whose filters match, and whose permission the sender holds, get OnReceive on
+        /// the main queue; the device's launcher keeps badges. The sender null is the system.
+        /// </summary>
+        internal static int DeliverBroadcast(Intent intent, string sender = null)
         {
             if (intent.Action == BadgeAction)
             {
@@ -1165,6 +1172,11 @@ namespace Android.Runtime
             var receivers = intent.ComponentType != null
                 ? ReceiverTypes.Where(t => t == intent.ComponentType).ToList()
                 : ReceiverTypes.Where(t => FiltersOf(t).Any(f => Matches(f, intent, false))).ToList();
+            foreach (var refused in receivers.Where(t => !Holds(sender, t.GetCustomAttribute<BroadcastReceiverAttribute>().Permission)).ToList())
+            {
+                receivers.Remove(refused);
+                Event($"broadcast {intent.Action} from {sender} refused by {refused.Name}: the sender lacks its permission");
+            }
             foreach (var type in receivers)
             {
                 Post(() =>
@@ -1175,6 +1187,12 @@ namespace Android.Runtime
             }
             return receivers.Count;
         }
+
+        // The system holds every permission, the app those it asks for, and another package a signature permission of the app
+        // when it is signed with the app's key.
+        private static bool Holds(string sender, string permission) =>
+            permission == null || sender == null || (sender == Manifest.PackageName ? Manifest.Permissions.Contains(permission)
+                : Manifest.SignaturePermissions.Contains(permission) && Packages.TryGetValue(sender, out var package) && package.Signer == OwnSigner);
 
         // ---- screen ----
 

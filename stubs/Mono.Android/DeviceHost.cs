@@ -389,10 +389,14 @@ namespace Android.Runtime
             return Broadcast(intent);
         }
 
+        /// <summary>
+        /// Another app sends a broadcast: the app in front, or the shell while the app itself is in front; returns how many of the
+        /// app's receivers take it.
+        /// </summary>
         public static int Broadcast(Intent intent)
         {
             var count = 0;
-            Act(() => count = Os.DeliverBroadcast(new Intent(intent)));
+            Act(() => count = Os.DeliverBroadcast(new Intent(intent), Os.Foreground == PackageName ? Os.Shell : Os.Foreground));
             return count;
         }
 
@@ -428,7 +432,7 @@ namespace Android.Runtime
             {
                 intent.PutExtra(Android.Net.ConnectivityManager.ExtraNoConnectivity, true);
             }
-            Broadcast(intent);
+            Act(() => Os.DeliverBroadcast(intent));
         }
 
         public static bool ExternalStorageMounted

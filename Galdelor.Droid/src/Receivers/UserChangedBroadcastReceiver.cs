@@ -13,7 +13,7 @@ using MvvmCross.Droid.Platform;
 
 namespace Galdelor.Droid.Receivers
 {
-    [BroadcastReceiver]
+    [BroadcastReceiver(Permission = "alsaza.galdelor.permission.CHANGE_USER")]
     [IntentFilter(new[] { "alsaza.galdelor.intent.action.CHANGE_USER" })]
     public class UserChangedBroadcastReceiver : BroadcastReceiver
     {

@@ -102,14 +102,29 @@ namespace Galdelor.Tests.Jobs
         }
 
         [Fact]
-        public async Task ChangeUserBroadcast_StoresTheUserAndHost_NoUserClearsIt()
+        public async Task ChangeUserBroadcast_FromAnAppSignedAsTheLauncher_StoresTheUserAndHost_NoUserClearsIt()
         {
             await using var app = await AppSession.StartAsync();
+            var host = "localhost:" + app.Server.Port;
+            var change = "broadcast alsaza.galdelor.intent.action.CHANGE_USER alsaza.intent.extra.UserData="
+                + UserJson(app, "inspector", "Irene Inspector", "Insight").Replace(app.Server.Address, host);
 
-            app.Do("broadcast alsaza.galdelor.intent.action.CHANGE_USER alsaza.intent.extra.UserData=" + UserJson(app, "inspector", "Irene Inspector", "Insight"));
+            // Sent from the shell, as any other app could, the user and host in it are not taken.
+            app.Do(change);
+            Assert.Null(Settings.UserData);
+
+            app.ConnectToServer();
+            var apk = Path.GetTempFileName();
+            File.WriteAllText(apk, DeviceHost.ApkText("insight2.Insight2", "3.2.30720", 30720, LaunchAction) + "signer=release\n");
+            app.Do("install " + apk);
+            File.Delete(apk);
+            app.LogIn("fitter", "fitter123");
+            app.WaitFor(() => DeviceHost.Foreground == "insight2.Insight2");
+
+            app.Do(change);
             Assert.Equal("Irene Inspector", Settings.UserData.Name);
             Assert.Equal("inspector", Settings.UserLoginCacheHack);
-            Assert.Equal(app.Server.Address, Settings.ConnectionHostName);
+            Assert.Equal(host, Settings.ConnectionHostName);
 
             app.Do("broadcast alsaza.galdelor.intent.action.CHANGE_USER");
             Assert.Null(Settings.UserData);
