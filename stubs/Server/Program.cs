@@ -1,10 +1,10 @@
 // Stand-in for the company back end (not a served library): the host of the server stand-in. Kestrel
 // on 127.0.0.1 only: the SOAP services, the Salesforce sign-in stand-in and the APK host on the given
-// port, the TC API on the next port, and, when asked (the start script as root), the APK host also on
-// ports 80 and 443 (https with a given PEM certificate).
+// port, the TC API on the next port (both https when a PEM certificate is given), and, when asked (the
+// start script as root), the APK host also on ports 80 and 443 (https with that certificate).
 // As a process: Galdelor.Stubs.Server [--port N | --urls http://127.0.0.1:N] [--data data.json]
-//     [--http-port 80] [--https-port 443 --cert cert.pem --key key.pem]; prints "Listening on 127.0.0.1:N".
-// In process (tests): await using var server = await StubServer.StartAsync(dataPath, StubServer.FreePortPair());
+//     [--cert cert.pem --key key.pem] [--http-port 80] [--https-port 443]; prints "Listening on 127.0.0.1:N".
+// In process (tests): await using var server = await StubServer.StartAsync(new ServerOptions { DataPath = ..., Port = StubServer.FreePortPair(), CertPath = ..., KeyPath = ... });
 using System;
 using System.Globalization;
 using System.IO;
@@ -67,17 +67,18 @@ namespace Galdelor.Stubs.Server
             Store = new DataStore(options.DataPath, options.Port);
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = Array.Empty<string>() });
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
+            var cert = options.CertPath == null ? null : X509Certificate2.CreateFromPemFile(options.CertPath, options.KeyPath);
             builder.WebHost.ConfigureKestrel(k =>
             {
-                k.Listen(IPAddress.Loopback, Port);
-                k.Listen(IPAddress.Loopback, TcPort);
+                // The back end's own ports speak https when a certificate is given (the app's clients use https).
+                k.Listen(IPAddress.Loopback, Port, l => { if (cert != null) l.UseHttps(cert); });
+                k.Listen(IPAddress.Loopback, TcPort, l => { if (cert != null) l.UseHttps(cert); });
                 if (options.HttpPort > 0)
                 {
                     k.Listen(IPAddress.Loopback, options.HttpPort);
                 }
                 if (options.HttpsPort > 0)
                 {
-                    var cert = X509Certificate2.CreateFromPemFile(options.CertPath, options.KeyPath);
                     k.Listen(IPAddress.Loopback, options.HttpsPort, l => l.UseHttps(cert));
                 }
             });
@@ -115,9 +116,6 @@ namespace Galdelor.Stubs.Server
         public string Address => "127.0.0.1:" + Port;
 
         public static StubServer Create(ServerOptions options) => new StubServer(options);
-
-        public static Task<StubServer> StartAsync(string dataPath, int port) =>
-            StartAsync(new ServerOptions { DataPath = dataPath, Port = port });
 
         public static async Task<StubServer> StartAsync(ServerOptions options)
         {
@@ -171,7 +169,7 @@ namespace Galdelor.Stubs.Server
             {
                 Console.Error.WriteLine(e.Message);
                 Console.Error.WriteLine("Usage: Galdelor.Stubs.Server [--port 5080 | --urls http://127.0.0.1:5080] [--data data.json] "
-                    + "[--http-port 80] [--https-port 443 --cert cert.pem --key key.pem]");
+                    + "[--cert cert.pem --key key.pem] [--http-port 80] [--https-port 443]");
                 return 2;
             }
             server._app.Lifetime.ApplicationStarted.Register(() =>

@@ -13,7 +13,7 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 {
     public class SRApiClient
     {
-        private const string EndpointFormat = "http://{0}/Services/ServiceRequestApi/ServiceRequestApi.asmx";
+        private const string EndpointFormat = "https://{0}/Services/ServiceRequestApi/ServiceRequestApi.asmx";
         private readonly SRApiSoapClientWrapper _client;
         private readonly string _url;
         private User _user;

@@ -8,7 +8,7 @@ namespace Galdelor.Core.ServiceReferenceWrappers
         public ServiceRequestApiSoap InnerChannel => Channel;
 
         public SRApiSoapClientWrapper(string endpointUrl)
-            : base(new BasicHttpBinding(), new EndpointAddress(endpointUrl))
+            : base(new BasicHttpBinding(BasicHttpSecurityMode.Transport), new EndpointAddress(endpointUrl))
         {
         }
     }

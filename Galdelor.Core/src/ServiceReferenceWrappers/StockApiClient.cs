@@ -11,7 +11,7 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 {
     public class StockApiClient
     {
-        private const string EndpointFormat = "http://{0}/Services/StockApi/StockApi.asmx";
+        private const string EndpointFormat = "https://{0}/Services/StockApi/StockApi.asmx";
         private readonly StockApiSoapClientWrapper _client;
         private readonly string _connectionString;
         private readonly string _url;

@@ -8,7 +8,7 @@ namespace Galdelor.Core.ServiceReferenceWrappers
         public StockApiSoap InnerChannel => Channel;
 
         public StockApiSoapClientWrapper(string endpointUrl)
-            : base(new BasicHttpBinding(), new EndpointAddress(endpointUrl))
+            : base(new BasicHttpBinding(BasicHttpSecurityMode.Transport), new EndpointAddress(endpointUrl))
         {
         }
     }

@@ -46,7 +46,7 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 
 				if (!connString.StartsWith("http"))
 				{
-					connString = string.Format("http://{0}", connString);
+					connString = string.Format("https://{0}", connString);
 				}
 			}
 			else

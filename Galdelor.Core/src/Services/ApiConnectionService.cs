@@ -11,7 +11,7 @@ namespace Galdelor.Core.Services
     public class ApiConnectionService : ApiConnectionServiceBase
     {
         public static readonly DynamicUri SrApiConnectionDefinition =
-            new DynamicUri("http",  "/Services/ServiceRequestAPI/ServiceRequestAPI.asmx");
+            new DynamicUri("https",  "/Services/ServiceRequestAPI/ServiceRequestAPI.asmx");
 
         public override DynamicUri[] ConnectionDefinitions => new[] { SrApiConnectionDefinition };
 

@@ -19,7 +19,7 @@ namespace Galdelor.Tests.Core
 
         public async Task InitializeAsync()
         {
-            _server = await StubServer.StartAsync(Path.Combine(AppContext.BaseDirectory, "data.json"), StubServer.FreePortPair());
+            _server = await StubServer.StartAsync(Jobs.AppSession.ServerOptions(Path.Combine(AppContext.BaseDirectory, "data.json")));
         }
 
         public async Task DisposeAsync() => await _server.DisposeAsync();

@@ -28,7 +28,7 @@ namespace Galdelor.Tests.Core
             var service = Mvx.Resolve<IApiConnectionService>();
             Assert.Equal("", service.LoadConnectionHostName());
             _env.StoredHost = "srv.alsaza.example";
-            Assert.Equal("http://srv.alsaza.example/Services/ServiceRequestAPI/ServiceRequestAPI.asmx",
+            Assert.Equal("https://srv.alsaza.example/Services/ServiceRequestAPI/ServiceRequestAPI.asmx",
                 service.GetConnectionString(ApiConnectionService.SrApiConnectionDefinition));
             Assert.False(service.IsUSVersion());
         }

@@ -29,15 +29,12 @@ namespace Galdelor.Tests.Jobs
         public static async Task<AppSession> StartAsync(string dataFile = "data.json")
         {
             var session = new AppSession();
-            var run = Path.Combine(RepoRoot(), "stubs", "Server", ".run");
-            var options = new ServerOptions { DataPath = Path.Combine(AppContext.BaseDirectory, dataFile), Port = StubServer.FreePortPair() };
+            var options = ServerOptions(Path.Combine(AppContext.BaseDirectory, dataFile));
             session._apkPortsLock = LockApkPorts();
-            if (File.Exists(Path.Combine(run, "apk-hosts.crt")) && Free(80) && Free(443))
+            if (options.CertPath != null && Free(80) && Free(443))
             {
                 options.HttpPort = 80;
                 options.HttpsPort = 443;
-                options.CertPath = Path.Combine(run, "apk-hosts.crt");
-                options.KeyPath = Path.Combine(run, "apk-hosts.key");
             }
             session.Server = await StubServer.StartAsync(options);
 
@@ -48,6 +45,20 @@ namespace Galdelor.Tests.Jobs
             session.Phone = new Phone(data, TimeSpan.FromSeconds(0.3));
             session.Screen = session.Phone.Execute("screen");
             return session;
+        }
+
+        /// <summary>The server on a free port, over https with the certificate stubs/Server/hosts made, if it did.</summary>
+        public static ServerOptions ServerOptions(string dataPath)
+        {
+            var run = Path.Combine(RepoRoot(), "stubs", "Server", ".run");
+            var made = File.Exists(Path.Combine(run, "apk-hosts.crt"));
+            return new ServerOptions
+            {
+                DataPath = dataPath,
+                Port = StubServer.FreePortPair(),
+                CertPath = made ? Path.Combine(run, "apk-hosts.crt") : null,
+                KeyPath = made ? Path.Combine(run, "apk-hosts.key") : null
+            };
         }
 
         /// <summary>Carries out the commands in turn, as a user types them, and keeps the last screen.</summary>

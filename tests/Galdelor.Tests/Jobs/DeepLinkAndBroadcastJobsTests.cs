@@ -29,7 +29,7 @@ namespace Galdelor.Tests.Jobs
             app.Do("install " + apk);
             File.Delete(apk);
 
-            var signIn = "http://" + app.Server.Address;
+            var signIn = "https://" + app.Server.Address;
             app.Do($"open {Callback}?salesforceUrl={signIn}&accountId=001000000000002AAA");
             Assert.StartsWith("[com.android.browser in front]", app.Screen);
             var authorize = DeviceHost.ExternalIntents.Last().Data.ToString();
@@ -69,7 +69,7 @@ namespace Galdelor.Tests.Jobs
             Assert.StartsWith("DeepLinkView", app.Screen);
             Assert.Contains("Link is missing 'salesforceUrl' parameter", app.Screen);
 
-            app.Do($"open {Callback}?salesforceUrl=http://{app.Server.Address}");
+            app.Do($"open {Callback}?salesforceUrl=https://{app.Server.Address}");
             var authorize = DeviceHost.ExternalIntents.Last().Data.ToString();
             app.Do($"open {Callback}?code=not-issued");
             app.WaitFor(() => DeviceHost.Toasts.Any(t => t.Text.StartsWith("Salesforce service answered")));
@@ -93,7 +93,7 @@ namespace Galdelor.Tests.Jobs
             sfUser.GarbetoUrl = "127.0.0.1:1";
             sfUser.UserState = app.Server.Address;
 
-            app.Do($"open {Callback}?salesforceUrl=http://{app.Server.Address}");
+            app.Do($"open {Callback}?salesforceUrl=https://{app.Server.Address}");
             app.Do("open " + SignInLink(DeviceHost.ExternalIntents.Last().Data.ToString()));
             app.WaitFor(() => DeviceHost.TopActivity is AppsListView);
 
