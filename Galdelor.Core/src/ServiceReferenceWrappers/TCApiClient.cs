@@ -70,10 +70,14 @@ namespace Galdelor.Core.ServiceReferenceWrappers
 				connString += "/api";
 				var withHttps = new Regex(@"https?://", RegexOptions.IgnoreCase).Replace(connString, "https://", 1);
 				// Regex.Replace returns the input instance when nothing matched, so the scheme is
-				// added only if none was present.
+				// added only if none was present; a plain http scheme becomes https.
 				if (ReferenceEquals(withHttps, connString))
 				{
 					connString = "https://" + connString;
+				}
+				else
+				{
+					connString = withHttps;
 				}
 			}
 
