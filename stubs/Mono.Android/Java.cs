@@ -553,6 +553,15 @@ namespace Java.Util
             _leastSigBits = leastSigBits;
         }
 
+        /// <summary>A name-based (version 3) UUID: the MD5 hash of the bytes with the version and variant bits set.</summary>
+        public static UUID NameUUIDFromBytes(byte[] name)
+        {
+            var hash = System.Security.Cryptography.MD5.HashData(name);
+            hash[6] = (byte)((hash[6] & 0x0f) | 0x30);
+            hash[8] = (byte)((hash[8] & 0x3f) | 0x80);
+            return new UUID(System.Buffers.Binary.BinaryPrimitives.ReadInt64BigEndian(hash), System.Buffers.Binary.BinaryPrimitives.ReadInt64BigEndian(hash.AsSpan(8)));
+        }
+
         private static string Digits(long value, int digits)
         {
             long hi = 1L << (digits * 4);

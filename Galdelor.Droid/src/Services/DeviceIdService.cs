@@ -13,8 +13,8 @@ namespace Galdelor.Droid.Services
     public class DeviceIdService : IDeviceIdService
     {
         /// <summary>
-        /// Builds a UUID from the hash codes of the Android ID and the IMEI, so its stability
-        /// depends on those inputs and on string hashing staying the same across runs.
+        /// Builds a name-based UUID from the Android ID and the IMEI, so the same device gets the
+        /// same ID in every run.
         /// </summary>
         public string GetUniqueId()
         {
@@ -29,7 +29,7 @@ namespace Galdelor.Droid.Services
 
             var imeiDevice= GetIMEI();
  
-            return new Java.Util.UUID(androidId.GetHashCode(), imeiDevice.GetHashCode()).ToString();
+            return Java.Util.UUID.NameUUIDFromBytes(System.Text.Encoding.UTF8.GetBytes(androidId + imeiDevice)).ToString();
         }
 
         /// <summary>

@@ -88,9 +88,12 @@ namespace Galdelor.Tests.Jobs
         public async Task Login_OpensTheAppsListAndKeepsTheUserAcrossRestarts()
         {
             await using var app = await AppSession.StartAsync();
+            DeviceHost.AndroidId = "39f5ac22d4be6100";
+            DeviceHost.Imei = "354890830054371";
             app.ConnectToServer();
             Assert.StartsWith("AppsListView", app.LogIn("fitter", "fitter123"));
-            Assert.Contains(app.Server.Store.Sessions, s => s.Username == "fitter");
+            // The handheld name this device logs in with is the same in every run.
+            Assert.Contains(app.Server.Store.Sessions, s => s.Username == "fitter" && s.HandheldName == "6cc09d75-07ab-3be3-ad3d-73321ed7407b");
 
             Assert.StartsWith("AppsListView", Restart(app));
             Assert.Contains("\"INCENTER\"", app.Screen);
