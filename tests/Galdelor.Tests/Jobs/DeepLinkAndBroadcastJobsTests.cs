@@ -114,12 +114,7 @@ namespace Galdelor.Tests.Jobs
             Assert.Null(Settings.UserData);
 
             app.ConnectToServer();
-            var apk = Path.GetTempFileName();
-            File.WriteAllText(apk, DeviceHost.ApkText("insight2.Insight2", "3.2.30720", 30720, LaunchAction) + "signer=release\n");
-            app.Do("install " + apk);
-            File.Delete(apk);
-            app.LogIn("fitter", "fitter123");
-            app.WaitFor(() => DeviceHost.Foreground == "insight2.Insight2");
+            LogInWithIncenterSignedAsTheLauncher(app);
 
             app.Do(change);
             Assert.Equal("Irene Inspector", Settings.UserData.Name);
@@ -148,12 +143,7 @@ namespace Galdelor.Tests.Jobs
             app.Do(update);
             Assert.Null(Settings.UserData);
 
-            var apk = Path.GetTempFileName();
-            File.WriteAllText(apk, DeviceHost.ApkText("insight2.Insight2", "3.2.30720", 30720, LaunchAction) + "signer=release\n");
-            app.Do("install " + apk);
-            File.Delete(apk);
-            app.LogIn("fitter", "fitter123");
-            app.WaitFor(() => DeviceHost.Foreground == "insight2.Insight2");
+            LogInWithIncenterSignedAsTheLauncher(app);
 
             app.Do(update);
 
@@ -174,6 +164,17 @@ namespace Galdelor.Tests.Jobs
             Assert.StartsWith("LoginView", app.Screen);
             Assert.Equal(new[] { "LoginView" }, DeviceHost.Activities.Select(a => a.GetType().Name));
             Assert.Null(Settings.UserData);
+        }
+
+        /// <summary>INCENTER, signed with the launcher's key, is installed; the login launches it and it comes to the front.</summary>
+        private static void LogInWithIncenterSignedAsTheLauncher(AppSession app)
+        {
+            var apk = Path.GetTempFileName();
+            File.WriteAllText(apk, DeviceHost.ApkText("insight2.Insight2", "3.2.30720", 30720, LaunchAction) + "signer=release\n");
+            app.Do("install " + apk);
+            File.Delete(apk);
+            app.LogIn("fitter", "fitter123");
+            app.WaitFor(() => DeviceHost.Foreground == "insight2.Insight2");
         }
 
         private static string UserJson(AppSession app, string username, string name, string licence) =>
