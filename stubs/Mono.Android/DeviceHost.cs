@@ -368,8 +368,11 @@ namespace Android.Runtime
             {
                 throw new ActivityNotFoundException("No Activity found to handle " + intent);
             }
-            Os.StartActivity(new Intent(intent).AddFlags(ActivityFlags.NewTask), null, Os.Foreground == PackageName ? Os.Shell : Os.Foreground);
+            Os.StartActivity(new Intent(intent).AddFlags(ActivityFlags.NewTask), null, OutsideSender);
         });
+
+        // What another app sends comes from the app in front, or from the shell (as adb's am) while the app itself is in front.
+        private static string OutsideSender => Os.Foreground == PackageName ? Os.Shell : Os.Foreground;
 
         /// <summary>Another app sends a broadcast; returns how many of the app's receivers take it.</summary>
         public static int Broadcast(string action, IDictionary<string, string> extras = null)
@@ -396,7 +399,7 @@ namespace Android.Runtime
         public static int Broadcast(Intent intent)
         {
             var count = 0;
-            Act(() => count = Os.DeliverBroadcast(new Intent(intent), Os.Foreground == PackageName ? Os.Shell : Os.Foreground));
+            Act(() => count = Os.DeliverBroadcast(new Intent(intent), OutsideSender));
             return count;
         }
 

@@ -16,6 +16,7 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Server.Kestrel.Core;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
@@ -71,8 +72,9 @@ namespace Galdelor.Stubs.Server
             builder.WebHost.ConfigureKestrel(k =>
             {
                 // The back end's own ports speak https when a certificate is given (the app's clients use https).
-                k.Listen(IPAddress.Loopback, Port, l => { if (cert != null) l.UseHttps(cert); });
-                k.Listen(IPAddress.Loopback, TcPort, l => { if (cert != null) l.UseHttps(cert); });
+                Action<ListenOptions> ownPort = l => { if (cert != null) l.UseHttps(cert); };
+                k.Listen(IPAddress.Loopback, Port, ownPort);
+                k.Listen(IPAddress.Loopback, TcPort, ownPort);
                 if (options.HttpPort > 0)
                 {
                     k.Listen(IPAddress.Loopback, options.HttpPort);
